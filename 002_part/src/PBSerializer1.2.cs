@@ -514,14 +514,14 @@ private static void Write(db_character_strategy_special.TYPE a, ProtoWriter dest
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 switch(a)
 {
-case db_character_strategy_special.TYPE.TYPE_PLUNDER:
-ProtoBuf.ProtoWriter.WriteInt32((int)db_character_strategy_special.TYPE.TYPE_PLUNDER, dest);
+case db_character_strategy_special.TYPE.VICTORY_BUFF:
+ProtoBuf.ProtoWriter.WriteInt32((int)db_character_strategy_special.TYPE.VICTORY_BUFF, dest);
 break;
-case db_character_strategy_special.TYPE.TYPE_TAX:
-ProtoBuf.ProtoWriter.WriteInt32((int)db_character_strategy_special.TYPE.TYPE_TAX, dest);
+case db_character_strategy_special.TYPE.ENEMEY_AFTER_BUFF:
+ProtoBuf.ProtoWriter.WriteInt32((int)db_character_strategy_special.TYPE.ENEMEY_AFTER_BUFF, dest);
 break;
-case db_character_strategy_special.TYPE.TYPE_RESET_LOC:
-ProtoBuf.ProtoWriter.WriteInt32((int)db_character_strategy_special.TYPE.TYPE_RESET_LOC, dest);
+case db_character_strategy_special.TYPE.TYPE_NUMBER:
+ProtoBuf.ProtoWriter.WriteInt32((int)db_character_strategy_special.TYPE.TYPE_NUMBER, dest);
 break;
 default:
 // Any value outside the three named members is rejected rather than written as a raw number. A new
@@ -538,14 +538,14 @@ db_character_strategy_special.TYPE _retVal = default(db_character_strategy_speci
 int rawVal = source.ReadInt32();
 switch(rawVal)
 {
-case (int)db_character_strategy_special.TYPE.TYPE_PLUNDER:
-_retVal = db_character_strategy_special.TYPE.TYPE_PLUNDER;
+case (int)db_character_strategy_special.TYPE.VICTORY_BUFF:
+_retVal = db_character_strategy_special.TYPE.VICTORY_BUFF;
 break;
-case (int)db_character_strategy_special.TYPE.TYPE_TAX:
-_retVal = db_character_strategy_special.TYPE.TYPE_TAX;
+case (int)db_character_strategy_special.TYPE.ENEMEY_AFTER_BUFF:
+_retVal = db_character_strategy_special.TYPE.ENEMEY_AFTER_BUFF;
 break;
-case (int)db_character_strategy_special.TYPE.TYPE_RESET_LOC:
-_retVal = db_character_strategy_special.TYPE.TYPE_RESET_LOC;
+case (int)db_character_strategy_special.TYPE.TYPE_NUMBER:
+_retVal = db_character_strategy_special.TYPE.TYPE_NUMBER;
 break;
 default:
 // Unknown numbers from the wire also throw instead of being cast, so an unlisted value never

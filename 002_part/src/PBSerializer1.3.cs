@@ -2,6 +2,88 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel
 {
+    private static void Write(game.net.data.StoC.db_character_tournament_report instance, ProtoBuf.ProtoWriter dest)
+    {
+        if(instance.GetType() != typeof(game.net.data.StoC.db_character_tournament_report)) TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.db_character_tournament_report), instance.GetType());
+        uint num1 = instance.id;
+        bool flag = num1 != 0;
+        if(flag)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+        }
+        ulong num2 = instance.idreport;
+        bool flag2 = num2 != 0;
+        if(flag2)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(num2, dest);
+        }
+        uint num3 = instance.time;
+        bool flag3 = num3 != 0;
+        if(flag3)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
+        }
+        ulong num4 = instance.opponent_id;
+        bool flag4 = num4 != 0;
+        if(flag4)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(num4, dest);
+        }
+        bool value5 = instance.isattack;
+        bool flag5 = value5;
+        if(flag5)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(value5, dest);
+        }
+        bool value6 = instance.iswin;
+        bool flag6 = value6;
+        if(flag6)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(value6, dest);
+        }
+        string text7 = instance.name;
+        bool flag7 = text7 != null && text7 != "";
+        if(flag7)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(text7, dest);
+        }
+        int num8 = instance.level;
+        bool flag8 = num8 != 0;
+        if(flag8)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num8, dest);
+        }
+        int num9 = instance.battle_score;
+        bool flag9 = num9 != 0;
+        if(flag9)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num9, dest);
+        }
+        int num10 = instance.position;
+        bool flag10 = num10 != 0;
+        if(flag10)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num10, dest);
+        }
+        int num11 = instance.my_position;
+        bool flag11 = num11 != 0;
+        if(flag11)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.SignedVariant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
     /// <summary>
     /// Reads a tournament report from a protobuf stream, filling the given instance or, when it is
     /// null, a fresh one. The object is created only once it is needed and then registered with the

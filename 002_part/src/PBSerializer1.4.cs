@@ -18,28 +18,28 @@ public sealed partial class PBSerializer1 : TypeModel
 		switch (num)
 		{
 		case 1:
-			result = game.net.data.StoC.db_character.CLIENTTYPE.CT_1111_1;
+			result = game.net.data.StoC.db_character.CLIENTTYPE.UNKNOWN;
 			break;
 		case 2:
-			result = game.net.data.StoC.db_character.CLIENTTYPE.E2;
+			result = game.net.data.StoC.db_character.CLIENTTYPE.WEB;
 			break;
 		case 3:
-			result = game.net.data.StoC.db_character.CLIENTTYPE.CT_123435T_1;
+			result = game.net.data.StoC.db_character.CLIENTTYPE.PC;
 			break;
 		case 4:
-			result = game.net.data.StoC.db_character.CLIENTTYPE.CT_E2E2E3E_1;
+			result = game.net.data.StoC.db_character.CLIENTTYPE.IPAD;
 			break;
 		case 5:
-			result = game.net.data.StoC.db_character.CLIENTTYPE.CT_E3ERE_1;
+			result = game.net.data.StoC.db_character.CLIENTTYPE.APAD;
 			break;
 		case 6:
-			result = game.net.data.StoC.db_character.CLIENTTYPE.CT_QWEWQE_1;
+			result = game.net.data.StoC.db_character.CLIENTTYPE.IPHONE;
 			break;
 		case 7:
-			result = game.net.data.StoC.db_character.CLIENTTYPE.CT_QWTWEQT_1;
+			result = game.net.data.StoC.db_character.CLIENTTYPE.APHONE;
 			break;
 		case 8:
-			result = game.net.data.StoC.db_character.CLIENTTYPE.CT_12ERYL;
+			result = game.net.data.StoC.db_character.CLIENTTYPE.CLIENTTYPE_NUMBER;
 			break;
 		default:
 			// This throws a ProtoException naming the enum type and the value that was received.
@@ -1030,5 +1030,89 @@ public sealed partial class PBSerializer1 : TypeModel
 			ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(val, dest);
+	}
+
+	/// <summary>
+	/// Reads a db_contest_deal by merging into val, or into a new instance when val is null.
+	/// Unknown fields are retained, and the result is never null.
+	/// </summary>
+	private static game.net.data.StoC.db_contest_deal Read(game.net.data.StoC.db_contest_deal val, ProtoBuf.ProtoReader source)
+	{
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+			{
+				if (val == null)
+				{
+					game.net.data.StoC.db_contest_deal db_contest_deal = new game.net.data.StoC.db_contest_deal();
+					ProtoBuf.ProtoReader.NoteObject(db_contest_deal, source);
+					val = db_contest_deal;
+				}
+				uint num = source.ReadUInt32();
+				val.id = num;
+				break;
+			}
+			case 2:
+			{
+				if (val == null)
+				{
+					game.net.data.StoC.db_contest_deal db_contest_deal2 = new game.net.data.StoC.db_contest_deal();
+					ProtoBuf.ProtoReader.NoteObject(db_contest_deal2, source);
+					val = db_contest_deal2;
+				}
+				uint num = source.ReadUInt32();
+				val.type = num;
+				break;
+			}
+			case 3:
+			{
+				if (val == null)
+				{
+					game.net.data.StoC.db_contest_deal db_contest_deal3 = new game.net.data.StoC.db_contest_deal();
+					ProtoBuf.ProtoReader.NoteObject(db_contest_deal3, source);
+					val = db_contest_deal3;
+				}
+				string text = source.ReadString();
+				if (text != null)
+				{
+					val.content = text;
+				}
+				break;
+			}
+			case 4:
+			{
+				if (val == null)
+				{
+					game.net.data.StoC.db_contest_deal db_contest_deal4 = new game.net.data.StoC.db_contest_deal();
+					ProtoBuf.ProtoReader.NoteObject(db_contest_deal4, source);
+					val = db_contest_deal4;
+				}
+				bool flag = source.ReadBoolean();
+				val.finished = flag;
+				break;
+			}
+			default:
+			{
+				if (val == null)
+				{
+					game.net.data.StoC.db_contest_deal db_contest_deal5 = new game.net.data.StoC.db_contest_deal();
+					ProtoBuf.ProtoReader.NoteObject(db_contest_deal5, source);
+					val = db_contest_deal5;
+				}
+				source.AppendExtensionData(val);
+				break;
+			}
+			}
+		}
+		if (val == null)
+		{
+			game.net.data.StoC.db_contest_deal db_contest_deal6 = new game.net.data.StoC.db_contest_deal();
+			ProtoBuf.ProtoReader.NoteObject(db_contest_deal6, source);
+			val = db_contest_deal6;
+		}
+		return val;
 	}
 }

@@ -1,6 +1,35 @@
 #pragma warning disable CS0612, CS1591
 public sealed partial class PBSerializer1: ProtoBuf.Meta.TypeModel {
 
+    private static void Write(game.net.data.StoC.db_cross_boss_rush obj, ProtoBuf.ProtoWriter dest)
+    {
+        System.Type type = obj.GetType();
+        if (type != typeof(game.net.data.StoC.db_cross_boss_rush)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.db_cross_boss_rush), type);
+        }
+        uint idboss_rush = obj.idboss_rush;
+        if (idboss_rush != 0u) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(idboss_rush, dest);
+        }
+        uint match = obj.match;
+        if (match != 0u) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(match, dest);
+        }
+        uint start_time = obj.start_time;
+        if (start_time != 0u) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(start_time, dest);
+        }
+        uint status = obj.status;
+        if (status != 0u) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(status, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
     /// <summary>
     /// Reads a boss rush record. Fields 1 to 4 hold idboss_rush, match, start_time and status, all
     /// read as unsigned varints. Any other field number is kept as extension data.

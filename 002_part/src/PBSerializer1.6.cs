@@ -873,4 +873,81 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteUInt32(g, b);
         ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
+    private static game.net.data.StoC.EventBossItem Read(game.net.data.StoC.EventBossItem a, ProtoBuf.ProtoReader b) {
+        int c;
+        while ((c = b.ReadFieldHeader()) > 0) {
+            uint d;
+            int e;
+            if (c != 1) {
+            } else {
+                if (a == null) {
+                    game.net.data.StoC.EventBossItem f = new game.net.data.StoC.EventBossItem();
+                    ProtoBuf.ProtoReader.NoteObject(f, b);
+                    a = f;
+                }
+                d = b.ReadUInt32();
+                a.type = d;
+                continue;
+            }
+            if (c != 2) {
+            } else {
+                if (a == null) {
+                    game.net.data.StoC.EventBossItem g = new game.net.data.StoC.EventBossItem();
+                    ProtoBuf.ProtoReader.NoteObject(g, b);
+                    a = g;
+                }
+                b.Hint(ProtoBuf.WireType.SignedVariant);
+                e = b.ReadInt32();
+                a.param0 = e;
+                continue;
+            }
+            if (c != 3) {
+            } else {
+                if (a == null) {
+                    game.net.data.StoC.EventBossItem h = new game.net.data.StoC.EventBossItem();
+                    ProtoBuf.ProtoReader.NoteObject(h, b);
+                    a = h;
+                }
+                b.Hint(ProtoBuf.WireType.SignedVariant);
+                e = b.ReadInt32();
+                a.param1 = e;
+                continue;
+            }
+            if (c != 4) {
+            } else {
+                if (a == null) {
+                    game.net.data.StoC.EventBossItem i = new game.net.data.StoC.EventBossItem();
+                    ProtoBuf.ProtoReader.NoteObject(i, b);
+                    a = i;
+                }
+                b.Hint(ProtoBuf.WireType.SignedVariant);
+                e = b.ReadInt32();
+                a.cost = e;
+                continue;
+            }
+            if (c != 5) {
+            } else {
+                if (a == null) {
+                    game.net.data.StoC.EventBossItem j = new game.net.data.StoC.EventBossItem();
+                    ProtoBuf.ProtoReader.NoteObject(j, b);
+                    a = j;
+                }
+                d = b.ReadUInt32();
+                a.id = d;
+                continue;
+            }
+            if (a == null) {
+                game.net.data.StoC.EventBossItem k = new game.net.data.StoC.EventBossItem();
+                ProtoBuf.ProtoReader.NoteObject(k, b);
+                a = k;
+            }
+            b.AppendExtensionData(a);
+        }
+        if (a == null) {
+            game.net.data.StoC.EventBossItem l = new game.net.data.StoC.EventBossItem();
+            ProtoBuf.ProtoReader.NoteObject(l, b);
+            a = l;
+        }
+        return a;
+    }
 }

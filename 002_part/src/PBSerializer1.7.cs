@@ -4,6 +4,140 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
+
+    private static readonly Dictionary<Type, int> knownTypes;
+
+    /// <summary>
+    /// The key that knownTypes gives the type, or -1 when the type is not registered.
+    /// </summary>
+    protected override int GetKeyImpl(Type key) {
+        int index;
+        return knownTypes.TryGetValue(key, out index) ? index : -1;
+    }
+
+    /// <summary>
+    /// Hands the value to the Write method of the type registered under key. A registered type
+    /// with no Write here fails with protobuf-net's unexpected-type error.
+    /// </summary>
+    protected override void Serialize(int key, object value, ProtoWriter dest) {
+        switch (key) {
+        case 432: Write((global::game.net.data.StoC.db_character_quest)value, dest); return;
+        case 433: Write((global::game.net.data.StoC.db_character_quest_sub)value, dest); return;
+        case 434: Write((global::game.net.data.StoC.db_character_rankup_material)value, dest); return;
+        case 435: Write((global::game.net.data.StoC.db_character_recycle_coin_shop)value, dest); return;
+        case 436: Write((global::game.net.data.StoC.db_character_scenario)value, dest); return;
+        case 437: Write((global::game.net.data.StoC.db_character_shard_shop)value, dest); return;
+        case 438: Write((global::game.net.data.StoC.db_character_shop_item)value, dest); return;
+        case 439: Write((global::game.net.data.StoC.db_character_signin)value, dest); return;
+        case 440: Write((global::game.net.data.StoC.db_character_special_subsection_log)value, dest); return;
+        case 441: Write((global::game.net.data.StoC.db_character_strategy)value, dest); return;
+        case 442: Write((global::game.net.data.StoC.db_character_strategy_book)value, dest); return;
+        case 443: Write((global::game.net.data.StoC.db_character_strategy_city)value, dest); return;
+        case 444: Write((global::game.net.data.StoC.db_character_strategy_setting)value, dest); return;
+        case 445: Write((global::game.net.data.StoC.db_character_strategy_special)value, dest); return;
+        case 446: Write((global::game.net.data.StoC.db_character_strategy_special.TYPE)value, dest); return;
+        case 447: Write((global::game.net.data.StoC.db_character_strategy_team)value, dest); return;
+        case 448: Write((global::game.net.data.StoC.db_character_suspect_report)value, dest); return;
+        case 449: Write((global::game.net.data.StoC.db_character_system)value, dest); return;
+        case 450: Write((global::game.net.data.StoC.db_character_table_version)value, dest); return;
+        case 455: Write((global::game.net.data.StoC.db_character_tournament_report)value, dest); return;
+        case 456: Write((global::game.net.data.StoC.db_character_tournament_shop)value, dest); return;
+        case 457: Write((global::game.net.data.StoC.db_character_training)value, dest); return;
+        case 458: Write((global::game.net.data.StoC.db_character_training_seat)value, dest); return;
+        case 459: Write((global::game.net.data.StoC.db_character_treasure)value, dest); return;
+        case 460: Write((global::game.net.data.StoC.db_character_weapon)value, dest); return;
+        case 461: Write((global::game.net.data.StoC.db_character_weapon_advanced_material)value, dest); return;
+        case 462: Write((global::game.net.data.StoC.db_character_weapon_enchant)value, dest); return;
+        case 463: Write((global::game.net.data.StoC.db_character.CLIENTTYPE)value, dest); return;
+        case 464: Write((global::game.net.data.StoC.db_contest)value, dest); return;
+        case 465: Write((global::game.net.data.StoC.db_contest_channel)value, dest); return;
+        case 466: Write((global::game.net.data.StoC.db_contest_character)value, dest); return;
+        case 467: Write((global::game.net.data.StoC.db_contest_coin_item)value, dest); return;
+        case 468: Write((global::game.net.data.StoC.db_contest_deal)value, dest); return;
+        case 474: Write((global::game.net.data.StoC.db_cross_boss_rush)value, dest); return;
+        case 475: Write((global::game.net.data.StoC.db_cross_boss_rush_character)value, dest); return;
+        case 476: Write((global::game.net.data.StoC.db_cross_boss_rush_level)value, dest); return;
+        case 477: Write((global::game.net.data.StoC.db_cross_boss_rush_server)value, dest); return;
+        case 478: Write((global::game.net.data.StoC.db_event_shop)value, dest); return;
+        case 479: Write((global::game.net.data.StoC.db_gateinfo)value, dest); return;
+        case 480: Write((global::game.net.data.StoC.db_global_event)value, dest); return;
+        case 481: Write((global::game.net.data.StoC.db_order)value, dest); return;
+        case 482: Write((global::game.net.data.StoC.db_quest_report)value, dest); return;
+        case 483: Write((global::game.net.data.StoC.db_server_version)value, dest); return;
+        case 484: Write((global::game.net.data.StoC.db_sqlversion)value, dest); return;
+        case 485: Write((global::game.net.data.StoC.db_system_mail)value, dest); return;
+        case 486: Write((global::game.net.data.StoC.db_system_mail_attachment)value, dest); return;
+        case 487: Write((global::game.net.data.StoC.EventBossBonus)value, dest); return;
+        case 488: Write((global::game.net.data.StoC.EventBossItem)value, dest); return;
+        }
+        ThrowUnexpectedType(RegisteredType(key));
+    }
+
+    /// <summary>
+    /// Hands the value, which may be null, to the Read method of the type registered under key and
+    /// returns what Read returns. A registered type with no Read here fails as in Serialize.
+    /// </summary>
+    protected override object Deserialize(int key, object value, ProtoReader source) {
+        switch (key) {
+        case 432: return Read((global::game.net.data.StoC.db_character_quest)value, source);
+        case 433: return Read((global::game.net.data.StoC.db_character_quest_sub)value, source);
+        case 434: return Read((global::game.net.data.StoC.db_character_rankup_material)value, source);
+        case 435: return Read((global::game.net.data.StoC.db_character_recycle_coin_shop)value, source);
+        case 436: return Read((global::game.net.data.StoC.db_character_scenario)value, source);
+        case 437: return Read((global::game.net.data.StoC.db_character_shard_shop)value, source);
+        case 438: return Read((global::game.net.data.StoC.db_character_shop_item)value, source);
+        case 439: return Read((global::game.net.data.StoC.db_character_signin)value, source);
+        case 440: return Read((global::game.net.data.StoC.db_character_special_subsection_log)value, source);
+        case 441: return Read((global::game.net.data.StoC.db_character_strategy)value, source);
+        case 442: return Read((global::game.net.data.StoC.db_character_strategy_book)value, source);
+        case 443: return Read((global::game.net.data.StoC.db_character_strategy_city)value, source);
+        case 444: return Read((global::game.net.data.StoC.db_character_strategy_setting)value, source);
+        case 445: return Read((global::game.net.data.StoC.db_character_strategy_special)value, source);
+        case 446: return Read(value == null ? default(global::game.net.data.StoC.db_character_strategy_special.TYPE) : (global::game.net.data.StoC.db_character_strategy_special.TYPE)value, source);
+        case 447: return Read((global::game.net.data.StoC.db_character_strategy_team)value, source);
+        case 448: return Read((global::game.net.data.StoC.db_character_suspect_report)value, source);
+        case 449: return Read((global::game.net.data.StoC.db_character_system)value, source);
+        case 450: return Read((global::game.net.data.StoC.db_character_table_version)value, source);
+        case 455: return Read((global::game.net.data.StoC.db_character_tournament_report)value, source);
+        case 456: return Read((global::game.net.data.StoC.db_character_tournament_shop)value, source);
+        case 457: return Read((global::game.net.data.StoC.db_character_training)value, source);
+        case 458: return Read((global::game.net.data.StoC.db_character_training_seat)value, source);
+        case 459: return Read((global::game.net.data.StoC.db_character_treasure)value, source);
+        case 460: return Read((global::game.net.data.StoC.db_character_weapon)value, source);
+        case 461: return Read((global::game.net.data.StoC.db_character_weapon_advanced_material)value, source);
+        case 462: return Read((global::game.net.data.StoC.db_character_weapon_enchant)value, source);
+        case 463: return Read(value == null ? default(global::game.net.data.StoC.db_character.CLIENTTYPE) : (global::game.net.data.StoC.db_character.CLIENTTYPE)value, source);
+        case 464: return Read((global::game.net.data.StoC.db_contest)value, source);
+        case 465: return Read((global::game.net.data.StoC.db_contest_channel)value, source);
+        case 466: return Read((global::game.net.data.StoC.db_contest_character)value, source);
+        case 467: return Read((global::game.net.data.StoC.db_contest_coin_item)value, source);
+        case 468: return Read((global::game.net.data.StoC.db_contest_deal)value, source);
+        case 474: return Read((global::game.net.data.StoC.db_cross_boss_rush)value, source);
+        case 475: return Read((global::game.net.data.StoC.db_cross_boss_rush_character)value, source);
+        case 476: return Read((global::game.net.data.StoC.db_cross_boss_rush_level)value, source);
+        case 477: return Read((global::game.net.data.StoC.db_cross_boss_rush_server)value, source);
+        case 478: return Read((global::game.net.data.StoC.db_event_shop)value, source);
+        case 479: return Read((global::game.net.data.StoC.db_gateinfo)value, source);
+        case 480: return Read((global::game.net.data.StoC.db_global_event)value, source);
+        case 481: return Read((global::game.net.data.StoC.db_order)value, source);
+        case 482: return Read((global::game.net.data.StoC.db_quest_report)value, source);
+        case 483: return Read((global::game.net.data.StoC.db_server_version)value, source);
+        case 484: return Read((global::game.net.data.StoC.db_sqlversion)value, source);
+        case 485: return Read((global::game.net.data.StoC.db_system_mail)value, source);
+        case 486: return Read((global::game.net.data.StoC.db_system_mail_attachment)value, source);
+        case 487: return Read((global::game.net.data.StoC.EventBossBonus)value, source);
+        case 488: return Read((global::game.net.data.StoC.EventBossItem)value, source);
+        }
+        ThrowUnexpectedType(RegisteredType(key));
+        return null;
+    }
+
+    private static Type RegisteredType(int key) {
+        foreach (KeyValuePair<Type, int> known in knownTypes) {
+            if (known.Value == key) return known.Key;
+        }
+        return null;
+    }
     
     /// <summary>
     /// Runs once, before the first instance of PBSerializer1 is created or any static member is

@@ -65,6 +65,46 @@ obj = tmp4;
 }
 return obj;
     }
+    private static void Write(game.net.data.StoC.db_character_quest foo, ProtoBuf.ProtoWriter dest) {
+        if(foo.GetType() != typeof(game.net.data.StoC.db_character_quest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.db_character_quest), foo.GetType());
+        {uint val = foo.idquest;
+            if (val != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteUInt32(val, dest); }
+        }
+        {bool val = foo.unlocked;
+            if (val != default(bool)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteBoolean(val, dest); }
+        }
+        {bool val = foo.finished;
+            if (val != default(bool)) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteBoolean(val, dest); }
+        }
+        {uint val = foo.progress;
+            if (val != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteUInt32(val, dest); }
+        }
+        {uint val = foo.drop_got;
+            if (val != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteUInt32(val, dest); }
+        }
+        {uint val = foo.ap_consume;
+            if (val != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteUInt32(val, dest); }
+        }
+        {uint val = foo.star;
+            if (val != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteUInt32(val, dest); }
+        }
+        {bool val = foo.isnew;
+            if (val != default(bool)) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteBoolean(val, dest); }
+        }
+        {bool val = foo.passed;
+            if (val != default(bool)) { ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteBoolean(val, dest); }
+        }
+        {uint val = foo.count;
+            if (val != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteUInt32(val, dest); }
+        }
+        {uint val = foo.version;
+            if (val != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteUInt32(val, dest); }
+        }
+        {uint val = foo.drop_prev;
+            if (val != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteUInt32(val, dest); }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(foo, dest);
+    }
     /// <summary>
     /// Fields 1 to 12 are read in whatever order they arrive; booleans 2, 3, 8 and 9 stay false and
     /// numbers stay 0 when their field is absent.

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Battle;
-using Field;
-using Legion;
 using ProtoBuf;
 
 namespace Battle

@@ -246,7 +246,7 @@ namespace Battle
 		/// cannot be told apart after a round trip.
 		/// </summary>
 		private float _fixed_damage_factor;
-		[global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"fixed_damage_factor", DataFormat = global::ProtoBuf.DataFormat.FloatingPoint)]
+		[global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"fixed_damage_factor", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
 		[global::System.ComponentModel.DefaultValue(default(float))]
 		public float fixed_damage_factor
 		{
@@ -528,7 +528,7 @@ namespace Battle
 					set { _msec = value; }
 				}
 				private float _height;
-				[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"height", DataFormat = global::ProtoBuf.DataFormat.FloatingPoint)]
+				[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"height", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
 				[global::System.ComponentModel.DefaultValue(default(float))]
 				public float height
 				{
@@ -562,7 +562,7 @@ namespace Battle
 					set { _base_hit_point = value; }
 				}
 				private float _normal_factor;
-				[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"normal_factor", DataFormat = global::ProtoBuf.DataFormat.FloatingPoint)]
+				[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"normal_factor", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
 				[global::System.ComponentModel.DefaultValue(default(float))]
 				public float normal_factor
 				{
@@ -570,7 +570,7 @@ namespace Battle
 					set { _normal_factor = value; }
 				}
 				private float _finisher_factor;
-				[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"finisher_factor", DataFormat = global::ProtoBuf.DataFormat.FloatingPoint)]
+				[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"finisher_factor", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
 				[global::System.ComponentModel.DefaultValue(default(float))]
 				public float finisher_factor
 				{

@@ -1,0 +1,55 @@
+namespace game.net.data.StoC
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"EventBossItem")]
+	public class EventBossItem : global::ProtoBuf.IExtensible
+	{
+		private uint _type;
+		private int _param0;
+		private int _param1;
+		private int _cost;
+		private uint _id;
+		private global::ProtoBuf.IExtension extensionObject;
+
+		public EventBossItem() {}
+
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public uint type
+		{
+			get { return _type; }
+			set { _type = value; }
+		}
+
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"param0", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		public int param0
+		{
+			get { return _param0; }
+			set { _param0 = value; }
+		}
+
+		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"param1", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		public int param1
+		{
+			get { return _param1; }
+			set { _param1 = value; }
+		}
+
+		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"cost", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		public int cost
+		{
+			get { return _cost; }
+			set { _cost = value; }
+		}
+
+		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public uint id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+		#region IExtensible Members
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+		#endregion
+	}
+
+}
