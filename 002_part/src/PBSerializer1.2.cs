@@ -470,7 +470,7 @@ ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 // Field 3 is written as SignedVariant (zigzag), so the reader must be hinted before ReadInt32.
-// Without the hint, -1 (zigzag 1) would come back as 1 instead of -1. The writer at 393 and this
+// Without the hint, -1 (zigzag 1) would come back as 1 instead of -1. The writer above and this
 // hint must change together.
 source.Hint(ProtoBuf.WireType.SignedVariant);
 {

@@ -309,8 +309,6 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
     knownTypes.Add(typeof(global::game.net.data.CtoS.CSActivityRefreshAll_0x138), 128);
     knownTypes.Add(typeof(global::game.net.data.CtoS.CSAPBuy_0x136), 129);
     knownTypes.Add(typeof(global::game.net.data.CtoS.CSAPEat_0x135), 130);
-    // CSBattleTestResult_0x188 is registered here, and its two nested enums follow right after it
-    // (146 and 147). Each one needs its own entry.
     knownTypes.Add(typeof(global::game.net.data.CtoS.CSAppReview_0x45), 131);
     knownTypes.Add(typeof(global::game.net.data.CtoS.CSArenaChallenge_0x122), 132);
     knownTypes.Add(typeof(global::game.net.data.CtoS.CSArenaChallengeBuy_0x128), 133);
@@ -325,6 +323,8 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
     knownTypes.Add(typeof(global::game.net.data.CtoS.CSBattleEnd_0x103), 142);
     knownTypes.Add(typeof(global::game.net.data.CtoS.CSBattleRestart_0x104), 143);
     knownTypes.Add(typeof(global::game.net.data.CtoS.CSBattleRevive_0x149), 144);
+    // CSBattleTestResult_0x188 is registered here, and its two nested enums follow right after it
+    // (146 and 147). Each one needs its own entry.
     knownTypes.Add(typeof(global::game.net.data.CtoS.CSBattleTestResult_0x188), 145);
     knownTypes.Add(typeof(global::game.net.data.CtoS.CSBattleTestResult_0x188.REASON), 146);
     knownTypes.Add(typeof(global::game.net.data.CtoS.CSBattleTestResult_0x188.TYPE), 147);
@@ -637,8 +637,6 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
     knownTypes.Add(typeof(global::game.net.data.StoC.db_character_strategy_special.TYPE), 446);
     knownTypes.Add(typeof(global::game.net.data.StoC.db_character_strategy_team), 447);
     knownTypes.Add(typeof(global::game.net.data.StoC.db_character_suspect_report), 448);
-    // This nested enum of db_character sits far from db_character itself (365). Position in the
-    // list has no effect on the result; only the type-to-index pairing matters.
     knownTypes.Add(typeof(global::game.net.data.StoC.db_character_system), 449);
     knownTypes.Add(typeof(global::game.net.data.StoC.db_character_table_version), 450);
     knownTypes.Add(typeof(global::game.net.data.StoC.db_character_talent), 451);
@@ -653,6 +651,8 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
     knownTypes.Add(typeof(global::game.net.data.StoC.db_character_weapon), 460);
     knownTypes.Add(typeof(global::game.net.data.StoC.db_character_weapon_advanced_material), 461);
     knownTypes.Add(typeof(global::game.net.data.StoC.db_character_weapon_enchant), 462);
+    // This nested enum of db_character sits far from db_character itself (365). Position in the
+    // list has no effect on the result; only the type-to-index pairing matters.
     knownTypes.Add(typeof(global::game.net.data.StoC.db_character.CLIENTTYPE), 463);
     knownTypes.Add(typeof(global::game.net.data.StoC.db_contest), 464);
     knownTypes.Add(typeof(global::game.net.data.StoC.db_contest_channel), 465);
