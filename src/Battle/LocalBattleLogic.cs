@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Battle;
 using ProtoBuf;
 
 namespace Battle

@@ -2,7 +2,6 @@ namespace game.net.data.StoC
 {
 
   using System;
-  using System.Collections.Generic;
   using System.ComponentModel;
   using ProtoBuf;
 
