@@ -5,8 +5,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
         // this message. Fields may arrive in any order and may repeat; when a field repeats, the
         // last value wins.
         while ((field = source.ReadFieldHeader()) > 0) {
-            if (field != 1) {
-            } else {
+            if (field == 1) {
                 // The instance is created lazily, on the first field, when the caller passed null.
                 // NoteObject registers it with the reader so that reference tracking sees the same
                 // object that is returned.
@@ -18,8 +17,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             string text;
-            if (field != 2) {
-            } else {
+            if (field == 2) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_global_event();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -32,8 +30,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             }
-            if (field != 3) {
-            } else {
+            if (field == 3) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_global_event();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -44,8 +41,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             }
-            if (field != 4) {
-            } else {
+            if (field == 4) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_global_event();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -53,8 +49,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 obj.last_refresh_time = source.ReadUInt32();
                 continue;
             }
-            if (field != 5) {
-            } else {
+            if (field == 5) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_global_event();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -88,11 +83,9 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
         // Null and empty strings are both left out of the output. A reader therefore cannot tell
         // them apart, and after a round trip the field keeps whatever default the target object
         // had.
-        if (order_id == null) {
-        } else if (!(order_id == "")) {
+        if (order_id != null && order_id != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(order_id, dest);
-        } else {
         }
         ulong char_id = obj.char_id;
         // Zero is the default and is not written, so a reader leaves the field at its existing
@@ -101,19 +94,16 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
         if (char_id != 0ul) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt64(char_id, dest);
-        } else {
         }
         uint gold = obj.gold;
         if (gold != 0u) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(gold, dest);
-        } else {
         }
         uint time = obj.time;
         if (time != 0u) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(time, dest);
-        } else {
         }
         // Extension data is written last, after the known fields, so unknown fields that were
         // captured on read are sent out again unchanged.
@@ -125,8 +115,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
         // ulong and fields 3 and 4 are uints.
         while ((field = source.ReadFieldHeader()) > 0) {
             string text;
-            if (field != 1) {
-            } else {
+            if (field == 1) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_order();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -137,8 +126,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             }
-            if (field != 2) {
-            } else {
+            if (field == 2) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_order();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -148,8 +136,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 obj.char_id = source.ReadUInt64();
                 continue;
             }
-            if (field != 3) {
-            } else {
+            if (field == 3) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_order();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -157,8 +144,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 obj.gold = source.ReadUInt32();
                 continue;
             }
-            if (field != 4) {
-            } else {
+            if (field == 4) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_order();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -192,64 +178,48 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
         if (idquest_sub != 0u) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(idquest_sub, dest);
-        } else {
         }
         string report_min_time = obj.report_min_time;
-        if (report_min_time == null) {
-        } else if (!(report_min_time == "")) {
+        if (report_min_time != null && report_min_time != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(report_min_time, dest);
-        } else {
         }
         string report_min_power = obj.report_min_power;
-        if (report_min_power == null) {
-        } else if (!(report_min_power == "")) {
+        if (report_min_power != null && report_min_power != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(report_min_power, dest);
-        } else {
         }
         string report_min_time_star3 = obj.report_min_time_star3;
-        if (report_min_time_star3 == null) {
-        } else if (!(report_min_time_star3 == "")) {
+        if (report_min_time_star3 != null && report_min_time_star3 != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(report_min_time_star3, dest);
-        } else {
         }
         string report_min_power_star3 = obj.report_min_power_star3;
-        if (report_min_power_star3 == null) {
-        } else if (!(report_min_power_star3 == "")) {
+        if (report_min_power_star3 != null && report_min_power_star3 != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(report_min_power_star3, dest);
-        } else {
         }
         string report_last1 = obj.report_last1;
-        if (report_last1 == null) {
-        } else if (!(report_last1 == "")) {
+        if (report_last1 != null && report_last1 != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(report_last1, dest);
-        } else {
         }
         string report_last2 = obj.report_last2;
-        if (report_last2 == null) {
-        } else if (!(report_last2 == "")) {
+        if (report_last2 != null && report_last2 != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(report_last2, dest);
-        } else {
         }
         string report_last3 = obj.report_last3;
-        if (report_last3 == null) {
-        } else if (!(report_last3 == "")) {
+        if (report_last3 != null && report_last3 != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(report_last3, dest);
-        } else {
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static game.net.data.StoC.db_quest_report Read(game.net.data.StoC.db_quest_report obj, ProtoBuf.ProtoReader source) {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
-            if (field != 1) {
-            } else {
+            if (field == 1) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_quest_report();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -258,8 +228,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             string text;
-            if (field != 2) {
-            } else {
+            if (field == 2) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_quest_report();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -270,8 +239,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             }
-            if (field != 3) {
-            } else {
+            if (field == 3) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_quest_report();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -282,8 +250,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             }
-            if (field != 4) {
-            } else {
+            if (field == 4) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_quest_report();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -294,8 +261,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             }
-            if (field != 5) {
-            } else {
+            if (field == 5) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_quest_report();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -306,8 +272,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             }
-            if (field != 6) {
-            } else {
+            if (field == 6) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_quest_report();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -318,8 +283,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             }
-            if (field != 7) {
-            } else {
+            if (field == 7) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_quest_report();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -330,8 +294,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             }
-            if (field != 8) {
-            } else {
+            if (field == 8) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_quest_report();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -366,21 +329,18 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
         if (id != 0u) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
-        } else {
         }
         uint version = obj.version;
         if (version != 0u) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(version, dest);
-        } else {
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static game.net.data.StoC.db_server_version Read(game.net.data.StoC.db_server_version obj, ProtoBuf.ProtoReader source) {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
-            if (field != 1) {
-            } else {
+            if (field == 1) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_server_version();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -388,8 +348,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 obj.id = source.ReadUInt32();
                 continue;
             }
-            if (field != 2) {
-            } else {
+            if (field == 2) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_server_version();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -421,22 +380,18 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
         if (id != 0u) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
-        } else {
         }
         string version = obj.version;
-        if (version == null) {
-        } else if (!(version == "")) {
+        if (version != null && version != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(version, dest);
-        } else {
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static game.net.data.StoC.db_sqlversion Read(game.net.data.StoC.db_sqlversion obj, ProtoBuf.ProtoReader source) {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
-            if (field != 1) {
-            } else {
+            if (field == 1) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_sqlversion();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -444,8 +399,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 obj.id = source.ReadUInt32();
                 continue;
             }
-            if (field != 2) {
-            } else {
+            if (field == 2) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_sqlversion();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -480,42 +434,33 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
         if (id != 0u) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
-        } else {
         }
         string title = obj.title;
-        if (title == null) {
-        } else if (!(title == "")) {
+        if (title != null && title != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(title, dest);
-        } else {
         }
         string content = obj.content;
-        if (content == null) {
-        } else if (!(content == "")) {
+        if (content != null && content != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(content, dest);
-        } else {
         }
         uint timestamp = obj.timestamp;
         if (timestamp != 0u) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(timestamp, dest);
-        } else {
         }
         string ht_bonus_id = obj.ht_bonus_id;
-        if (ht_bonus_id == null) {
-        } else if (!(ht_bonus_id == "")) {
+        if (ht_bonus_id != null && ht_bonus_id != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(ht_bonus_id, dest);
-        } else {
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static game.net.data.StoC.db_system_mail Read(game.net.data.StoC.db_system_mail obj, ProtoBuf.ProtoReader source) {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
-            if (field != 1) {
-            } else {
+            if (field == 1) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_system_mail();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -524,8 +469,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             string text;
-            if (field != 2) {
-            } else {
+            if (field == 2) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_system_mail();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -536,8 +480,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             }
-            if (field != 3) {
-            } else {
+            if (field == 3) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_system_mail();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -548,8 +491,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             }
-            if (field != 4) {
-            } else {
+            if (field == 4) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_system_mail();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -557,8 +499,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 obj.timestamp = source.ReadUInt32();
                 continue;
             }
-            if (field != 5) {
-            } else {
+            if (field == 5) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_system_mail();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -593,7 +534,6 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
         if (idmail != 0u) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(idmail, dest);
-        } else {
         }
         // treasure_type is a uint, so it goes out as a plain Variant. Only the int fields use
         // SignedVariant.
@@ -601,7 +541,6 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
         if (treasure_type != 0u) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(treasure_type, dest);
-        } else {
         }
         int param0 = obj.param0;
         if (param0 != 0) {
@@ -610,13 +549,11 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
             // take ten bytes.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(param0, dest);
-        } else {
         }
         int param1 = obj.param1;
         if (param1 != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(param1, dest);
-        } else {
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -627,8 +564,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
     private static game.net.data.StoC.db_system_mail_attachment Read(game.net.data.StoC.db_system_mail_attachment obj, ProtoBuf.ProtoReader source) {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
-            if (field != 1) {
-            } else {
+            if (field == 1) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_system_mail_attachment();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -636,8 +572,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 obj.idmail = source.ReadUInt32();
                 continue;
             }
-            if (field != 2) {
-            } else {
+            if (field == 2) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_system_mail_attachment();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -645,8 +580,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 obj.treasure_type = source.ReadUInt32();
                 continue;
             }
-            if (field != 3) {
-            } else {
+            if (field == 3) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_system_mail_attachment();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -658,8 +592,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 obj.param0 = source.ReadInt32();
                 continue;
             }
-            if (field != 4) {
-            } else {
+            if (field == 4) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.db_system_mail_attachment();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -688,21 +621,17 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(game.net.data.StoC.EventBossBonus)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.EventBossBonus), obj.GetType());
         }
-        uint score = obj.score;
         // Unlike the db_* writers, EventBossBonus always writes every field, zeros included. Zero
         // values therefore take up bytes on the wire and show up explicitly to a reader, for
         // example a score of 0 is still sent as field 1.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(score, dest);
-        uint type = obj.type;
+        ProtoBuf.ProtoWriter.WriteUInt32(obj.score, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(type, dest);
-        int param0 = obj.param0;
+        ProtoBuf.ProtoWriter.WriteUInt32(obj.type, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(param0, dest);
-        int param1 = obj.param1;
+        ProtoBuf.ProtoWriter.WriteInt32(obj.param0, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(param1, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(obj.param1, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
@@ -712,8 +641,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
     private static game.net.data.StoC.EventBossBonus Read(game.net.data.StoC.EventBossBonus obj, ProtoBuf.ProtoReader source) {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
-            if (field != 1) {
-            } else {
+            if (field == 1) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.EventBossBonus();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -721,8 +649,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 obj.score = source.ReadUInt32();
                 continue;
             }
-            if (field != 2) {
-            } else {
+            if (field == 2) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.EventBossBonus();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -730,8 +657,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 obj.type = source.ReadUInt32();
                 continue;
             }
-            if (field != 3) {
-            } else {
+            if (field == 3) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.EventBossBonus();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -742,8 +668,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 obj.param0 = source.ReadInt32();
                 continue;
             }
-            if (field != 4) {
-            } else {
+            if (field == 4) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.EventBossBonus();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -772,32 +697,26 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(game.net.data.StoC.EventBossItem)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.EventBossItem), obj.GetType());
         }
-        uint type = obj.type;
         // EventBossItem also writes all five fields with no zero check. The encoded message always
         // has fields 1 to 5 in order, whatever their values.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(type, dest);
-        int param0 = obj.param0;
+        ProtoBuf.ProtoWriter.WriteUInt32(obj.type, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(param0, dest);
-        int param1 = obj.param1;
+        ProtoBuf.ProtoWriter.WriteInt32(obj.param0, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(param1, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(obj.param1, dest);
         // cost is a signed int, so it uses SignedVariant, and a negative cost still encodes
         // compactly.
-        int cost = obj.cost;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.SignedVariant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(cost, dest);
-        uint id = obj.id;
+        ProtoBuf.ProtoWriter.WriteInt32(obj.cost, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(obj.id, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static game.net.data.StoC.EventBossItem Read(game.net.data.StoC.EventBossItem obj, ProtoBuf.ProtoReader source) {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
-            if (field != 1) {
-            } else {
+            if (field == 1) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.EventBossItem();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -805,8 +724,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 obj.type = source.ReadUInt32();
                 continue;
             }
-            if (field != 2) {
-            } else {
+            if (field == 2) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.EventBossItem();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -815,8 +733,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 obj.param0 = source.ReadInt32();
                 continue;
             }
-            if (field != 3) {
-            } else {
+            if (field == 3) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.EventBossItem();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -825,8 +742,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 obj.param1 = source.ReadInt32();
                 continue;
             }
-            if (field != 4) {
-            } else {
+            if (field == 4) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.EventBossItem();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
@@ -835,8 +751,7 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel {
                 obj.cost = source.ReadInt32();
                 continue;
             }
-            if (field != 5) {
-            } else {
+            if (field == 5) {
                 if (obj == null) {
                     obj = new game.net.data.StoC.EventBossItem();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
