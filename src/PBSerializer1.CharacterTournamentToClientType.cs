@@ -5,82 +5,71 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel
     private static void Write(game.net.data.StoC.db_character_tournament_report instance, ProtoBuf.ProtoWriter dest)
     {
         if(instance.GetType() != typeof(game.net.data.StoC.db_character_tournament_report)) TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.db_character_tournament_report), instance.GetType());
-        uint num1 = instance.id;
-        bool flag = num1 != 0;
-        if(flag)
+        uint id = instance.id;
+        if(id != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
         }
-        ulong num2 = instance.idreport;
-        bool flag2 = num2 != 0;
-        if(flag2)
+        ulong idreport = instance.idreport;
+        if(idreport != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt64(num2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(idreport, dest);
         }
-        uint num3 = instance.time;
-        bool flag3 = num3 != 0;
-        if(flag3)
+        uint time = instance.time;
+        if(time != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(time, dest);
         }
-        ulong num4 = instance.opponent_id;
-        bool flag4 = num4 != 0;
-        if(flag4)
+        ulong opponent_id = instance.opponent_id;
+        if(opponent_id != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt64(num4, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(opponent_id, dest);
         }
-        bool value5 = instance.isattack;
-        bool flag5 = value5;
-        if(flag5)
+        bool isattack = instance.isattack;
+        if(isattack)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(value5, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(isattack, dest);
         }
-        bool value6 = instance.iswin;
-        bool flag6 = value6;
-        if(flag6)
+        bool iswin = instance.iswin;
+        if(iswin)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(value6, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(iswin, dest);
         }
-        string text7 = instance.name;
-        bool flag7 = text7 != null && text7 != "";
-        if(flag7)
+        string name = instance.name;
+        if(name != null && name != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(text7, dest);
+            ProtoBuf.ProtoWriter.WriteString(name, dest);
         }
-        int num8 = instance.level;
-        bool flag8 = num8 != 0;
-        if(flag8)
+        int level = instance.level;
+        if(level != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num8, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(level, dest);
         }
-        int num9 = instance.battle_score;
-        bool flag9 = num9 != 0;
-        if(flag9)
+        int battle_score = instance.battle_score;
+        if(battle_score != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num9, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(battle_score, dest);
         }
-        int num10 = instance.position;
-        bool flag10 = num10 != 0;
-        if(flag10)
+        int position = instance.position;
+        if(position != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num10, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(position, dest);
         }
-        int num11 = instance.my_position;
-        bool flag11 = num11 != 0;
-        if(flag11)
+        int my_position = instance.my_position;
+        if(my_position != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(my_position, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -184,26 +173,23 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel
         // encode, so it raises an error instead of being cut down to the base fields without
         // notice.
         if(instance.GetType() != typeof(game.net.data.StoC.db_character_tournament_shop)) TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.db_character_tournament_shop), instance.GetType());
-        uint num1 = instance.id;
-        bool flag = num1 != 0;
-        if(flag)
+        uint id = instance.id;
+        if(id != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
         }
-        uint num2 = instance.item_id;
-        bool flag2 = num2 != 0;
-        if(flag2)
+        uint item_id = instance.item_id;
+        if(item_id != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(item_id, dest);
         }
-        uint num3 = instance.buy_count;
-        bool flag3 = num3 != 0;
-        if(flag3)
+        uint buy_count = instance.buy_count;
+        if(buy_count != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(buy_count, dest);
         }
         // Unknown fields kept from an earlier read are written back after the known ones, so a
         // round trip keeps them.
@@ -248,26 +234,23 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel
     private static void Write(game.net.data.StoC.db_character_training instance, ProtoBuf.ProtoWriter dest)
     {
         if(instance.GetType() != typeof(game.net.data.StoC.db_character_training)) TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.db_character_training), instance.GetType());
-        uint num1 = instance.id;
-        bool flag = num1 != 0;
-        if(flag)
+        uint id = instance.id;
+        if(id != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
         }
-        uint num2 = instance.idtraining;
-        bool flag2 = num2 != 0;
-        if(flag2)
+        uint idtraining = instance.idtraining;
+        if(idtraining != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(idtraining, dest);
         }
-        uint num3 = instance.start_time;
-        bool flag3 = num3 != 0;
-        if(flag3)
+        uint start_time = instance.start_time;
+        if(start_time != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(start_time, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -310,19 +293,17 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel
     private static void Write(game.net.data.StoC.db_character_training_seat instance, ProtoBuf.ProtoWriter dest)
     {
         if(instance.GetType() != typeof(game.net.data.StoC.db_character_training_seat)) TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.db_character_training_seat), instance.GetType());
-        uint num1 = instance.id;
-        bool flag = num1 != 0;
-        if(flag)
+        uint id = instance.id;
+        if(id != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
         }
-        uint num2 = instance.idtraining;
-        bool flag2 = num2 != 0;
-        if(flag2)
+        uint idtraining = instance.idtraining;
+        if(idtraining != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(idtraining, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -362,28 +343,25 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel
     private static void Write(game.net.data.StoC.db_character_treasure instance, ProtoBuf.ProtoWriter dest)
     {
         if(instance.GetType() != typeof(game.net.data.StoC.db_character_treasure)) TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.db_character_treasure), instance.GetType());
-        uint num1 = instance.type;
-        bool flag = num1 != 0;
-        if(flag)
+        uint type = instance.type;
+        if(type != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(type, dest);
         }
-        int num2 = instance.param0;
-        bool flag2 = num2 != 0;
-        if(flag2)
+        int param0 = instance.param0;
+        if(param0 != 0)
         {
             // The wire type in this header must match the SignedVariant hint in Read. Changing one
             // side alone would decode negative values wrongly.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(param0, dest);
         }
-        int num3 = instance.count;
-        bool flag3 = num3 != 0;
-        if(flag3)
+        int count = instance.count;
+        if(count != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(count, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -429,75 +407,65 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel
     private static void Write(game.net.data.StoC.db_character_weapon instance, ProtoBuf.ProtoWriter dest)
     {
         if(instance.GetType() != typeof(game.net.data.StoC.db_character_weapon)) TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.db_character_weapon), instance.GetType());
-        uint num1 = instance.id;
-        bool flag = num1 != 0;
-        if(flag)
+        uint id = instance.id;
+        if(id != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
         }
-        uint num2 = instance.idweapon_template;
-        bool flag2 = num2 != 0;
-        if(flag2)
+        uint idweapon_template = instance.idweapon_template;
+        if(idweapon_template != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(idweapon_template, dest);
         }
-        uint num3 = instance.exp;
-        bool flag3 = num3 != 0;
-        if(flag3)
+        uint exp = instance.exp;
+        if(exp != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(exp, dest);
         }
-        uint num4 = instance.level;
-        bool flag4 = num4 != 0;
-        if(flag4)
+        uint level = instance.level;
+        if(level != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num4, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(level, dest);
         }
-        uint num5 = instance.spec1;
-        bool flag5 = num5 != 0;
-        if(flag5)
+        uint spec1 = instance.spec1;
+        if(spec1 != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num5, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(spec1, dest);
         }
-        uint num6 = instance.spec2;
-        bool flag6 = num6 != 0;
-        if(flag6)
+        uint spec2 = instance.spec2;
+        if(spec2 != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num6, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(spec2, dest);
         }
-        uint num7 = instance.spec3;
-        bool flag7 = num7 != 0;
-        if(flag7)
+        uint spec3 = instance.spec3;
+        if(spec3 != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num7, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(spec3, dest);
         }
-        uint num8 = instance.spec4;
-        bool flag8 = num8 != 0;
-        if(flag8)
+        uint spec4 = instance.spec4;
+        if(spec4 != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num8, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(spec4, dest);
         }
-        uint num9 = instance.spec5;
-        bool flag9 = num9 != 0;
-        if(flag9)
+        uint spec5 = instance.spec5;
+        if(spec5 != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num9, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(spec5, dest);
         }
-        uint num10 = instance.spec6;
-        bool flag10 = num10 != 0;
-        if(flag10)
+        uint spec6 = instance.spec6;
+        if(spec6 != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num10, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(spec6, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -568,19 +536,17 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel
     private static void Write(game.net.data.StoC.db_character_weapon_advanced_material instance, ProtoBuf.ProtoWriter dest)
     {
         if(instance.GetType() != typeof(game.net.data.StoC.db_character_weapon_advanced_material)) TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.db_character_weapon_advanced_material), instance.GetType());
-        uint num1 = instance.id;
-        bool flag = num1 != 0;
-        if(flag)
+        uint id = instance.id;
+        if(id != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
         }
-        int num2 = instance.count;
-        bool flag2 = num2 != 0;
-        if(flag2)
+        int count = instance.count;
+        if(count != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(count, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -619,19 +585,17 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel
     private static void Write(game.net.data.StoC.db_character_weapon_enchant instance, ProtoBuf.ProtoWriter dest)
     {
         if(instance.GetType() != typeof(game.net.data.StoC.db_character_weapon_enchant)) TypeModel.ThrowUnexpectedSubtype(typeof(game.net.data.StoC.db_character_weapon_enchant), instance.GetType());
-        uint num1 = instance.id;
-        bool flag = num1 != 0;
-        if(flag)
+        uint id = instance.id;
+        if(id != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
         }
-        uint num2 = instance.idweapon_enchant;
-        bool flag2 = num2 != 0;
-        if(flag2)
+        uint idweapon_enchant = instance.idweapon_enchant;
+        if(idweapon_enchant != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(idweapon_enchant, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -675,14 +639,14 @@ public sealed partial class PBSerializer1 : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Each enum value maps to the same integer on the wire. Changing a mapping here without
         // changing the reader would change what clients receive.
-        if((obj) == (game.net.data.StoC.db_character.CLIENTTYPE)(1)) ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
-        else if((obj) == (game.net.data.StoC.db_character.CLIENTTYPE)(2)) ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
-        else if((obj) == (game.net.data.StoC.db_character.CLIENTTYPE)(3)) ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
-        else if((obj) == (game.net.data.StoC.db_character.CLIENTTYPE)(4)) ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
-        else if((obj) == (game.net.data.StoC.db_character.CLIENTTYPE)(5)) ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
-        else if((obj) == (game.net.data.StoC.db_character.CLIENTTYPE)(6)) ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
-        else if((obj) == (game.net.data.StoC.db_character.CLIENTTYPE)(7)) ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
-        else if((obj) == (game.net.data.StoC.db_character.CLIENTTYPE)(8)) ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+        if(obj == game.net.data.StoC.db_character.CLIENTTYPE.UNKNOWN) ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+        else if(obj == game.net.data.StoC.db_character.CLIENTTYPE.WEB) ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+        else if(obj == game.net.data.StoC.db_character.CLIENTTYPE.PC) ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+        else if(obj == game.net.data.StoC.db_character.CLIENTTYPE.IPAD) ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+        else if(obj == game.net.data.StoC.db_character.CLIENTTYPE.APAD) ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+        else if(obj == game.net.data.StoC.db_character.CLIENTTYPE.IPHONE) ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+        else if(obj == game.net.data.StoC.db_character.CLIENTTYPE.APHONE) ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+        else if(obj == game.net.data.StoC.db_character.CLIENTTYPE.CLIENTTYPE_NUMBER) ProtoBuf.ProtoWriter.WriteInt32(8, dest);
         else ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
 #pragma warning restore
     }
