@@ -36,55 +36,45 @@ public sealed partial class PBSerializer1: ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static game.net.data.StoC.db_cross_boss_rush Read(game.net.data.StoC.db_cross_boss_rush obj, ProtoBuf.ProtoReader source)
     {
-        int num;
+        int field;
         // The loop runs until ReadFieldHeader returns 0, which marks the end of this message. If a
         // field number arrives more than once, each read overwrites the previous one, so the last
         // occurrence wins. Fields that never arrive keep whatever value obj already held. This
         // means passing a non-null obj merges the input into it rather than resetting it.
-        while ((num = source.ReadFieldHeader()) > 0) {
-            uint num2;
-            if (num == 1) {
+        while ((field = source.ReadFieldHeader()) > 0) {
+            if (field == 1) {
                 if (obj == null) {
-                    object newObj = new game.net.data.StoC.db_cross_boss_rush();
+                    obj = new game.net.data.StoC.db_cross_boss_rush();
                     // The instance is created lazily on the first field and registered with the
                     // reader through NoteObject before any field is assigned. Registering early
                     // lets the reader track the object while it is still being filled. The same
                     // create-and-note block repeats in every branch because any field number can
                     // arrive first.
-                    ProtoBuf.ProtoReader.NoteObject(newObj, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush)newObj;
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                num2 = source.ReadUInt32();
-                obj.idboss_rush = num2;
-            } else if (num == 2) {
+                obj.idboss_rush = source.ReadUInt32();
+            } else if (field == 2) {
                 if (obj == null) {
-                    object newObj2 = new game.net.data.StoC.db_cross_boss_rush();
-                    ProtoBuf.ProtoReader.NoteObject(newObj2, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush)newObj2;
+                    obj = new game.net.data.StoC.db_cross_boss_rush();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                num2 = source.ReadUInt32();
-                obj.match = num2;
-            } else if (num == 3) {
+                obj.match = source.ReadUInt32();
+            } else if (field == 3) {
                 if (obj == null) {
-                    object newObj3 = new game.net.data.StoC.db_cross_boss_rush();
-                    ProtoBuf.ProtoReader.NoteObject(newObj3, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush)newObj3;
+                    obj = new game.net.data.StoC.db_cross_boss_rush();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                num2 = source.ReadUInt32();
-                obj.start_time = num2;
-            } else if (num == 4) {
+                obj.start_time = source.ReadUInt32();
+            } else if (field == 4) {
                 if (obj == null) {
-                    object newObj4 = new game.net.data.StoC.db_cross_boss_rush();
-                    ProtoBuf.ProtoReader.NoteObject(newObj4, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush)newObj4;
+                    obj = new game.net.data.StoC.db_cross_boss_rush();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                num2 = source.ReadUInt32();
-                obj.status = num2;
+                obj.status = source.ReadUInt32();
             } else {
                 if (obj == null) {
-                    object newObj5 = new game.net.data.StoC.db_cross_boss_rush();
-                    ProtoBuf.ProtoReader.NoteObject(newObj5, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush)newObj5;
+                    obj = new game.net.data.StoC.db_cross_boss_rush();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
                 // Field numbers this model does not know are kept on the object, not dropped. The
                 // matching Write re-emits them after the known fields, so records pass through
@@ -97,9 +87,8 @@ public sealed partial class PBSerializer1: ProtoBuf.Meta.TypeModel {
         // the caller passed an existing obj, nothing is created and that object is returned
         // unchanged.
         if (obj == null) {
-            object newObj6 = new game.net.data.StoC.db_cross_boss_rush();
-            ProtoBuf.ProtoReader.NoteObject(newObj6, source);
-            obj = (game.net.data.StoC.db_cross_boss_rush)newObj6;
+            obj = new game.net.data.StoC.db_cross_boss_rush();
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -177,58 +166,49 @@ public sealed partial class PBSerializer1: ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static game.net.data.StoC.db_cross_boss_rush_character Read(game.net.data.StoC.db_cross_boss_rush_character obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
             // Field numbering for this record differs from db_cross_boss_rush: here idboss_rush is
             // field 2 and match is field 3. These numbers must stay in step with the Write method
             // above and with the peer's schema, not with the sibling types.
-            if (num == 1) {
+            if (field == 1) {
                 if (obj == null) {
-                    object newObj = new game.net.data.StoC.db_cross_boss_rush_character();
-                    ProtoBuf.ProtoReader.NoteObject(newObj, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_character)newObj;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_character();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
                 // The user id is 64-bit, unlike the other numeric fields here. It is read with
                 // ReadUInt64 so that ids above 4294967295 are not cut off.
-                ulong num2 = source.ReadUInt64();
-                obj.iduser = num2;
+                obj.iduser = source.ReadUInt64();
                 continue;
             }
-            if (num == 2) {
+            if (field == 2) {
                 if (obj == null) {
-                    object newObj2 = new game.net.data.StoC.db_cross_boss_rush_character();
-                    ProtoBuf.ProtoReader.NoteObject(newObj2, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_character)newObj2;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_character();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                uint num3 = source.ReadUInt32();
-                obj.idboss_rush = num3;
+                obj.idboss_rush = source.ReadUInt32();
                 continue;
             }
-            if (num == 3) {
+            if (field == 3) {
                 if (obj == null) {
-                    object newObj3 = new game.net.data.StoC.db_cross_boss_rush_character();
-                    ProtoBuf.ProtoReader.NoteObject(newObj3, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_character)newObj3;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_character();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                uint num4 = source.ReadUInt32();
-                obj.match = num4;
+                obj.match = source.ReadUInt32();
                 continue;
             }
-            if (num == 4) {
+            if (field == 4) {
                 if (obj == null) {
-                    object newObj4 = new game.net.data.StoC.db_cross_boss_rush_character();
-                    ProtoBuf.ProtoReader.NoteObject(newObj4, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_character)newObj4;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_character();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                uint num5 = source.ReadUInt32();
-                obj.idserver = num5;
+                obj.idserver = source.ReadUInt32();
                 continue;
             }
-            if (num == 5) {
+            if (field == 5) {
                 if (obj == null) {
-                    object newObj5 = new game.net.data.StoC.db_cross_boss_rush_character();
-                    ProtoBuf.ProtoReader.NoteObject(newObj5, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_character)newObj5;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_character();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
                 string text = source.ReadString();
                 // A null result leaves the existing value in place. An empty string on the wire is
@@ -238,57 +218,47 @@ public sealed partial class PBSerializer1: ProtoBuf.Meta.TypeModel {
                 }
                 continue;
             }
-            if (num == 6) {
+            if (field == 6) {
                 if (obj == null) {
-                    object newObj6 = new game.net.data.StoC.db_cross_boss_rush_character();
-                    ProtoBuf.ProtoReader.NoteObject(newObj6, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_character)newObj6;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_character();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                uint num6 = source.ReadUInt32();
-                obj.level = num6;
+                obj.level = source.ReadUInt32();
                 continue;
             }
-            if (num == 7) {
+            if (field == 7) {
                 if (obj == null) {
-                    object newObj7 = new game.net.data.StoC.db_cross_boss_rush_character();
-                    ProtoBuf.ProtoReader.NoteObject(newObj7, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_character)newObj7;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_character();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                uint num7 = source.ReadUInt32();
-                obj.power = num7;
+                obj.power = source.ReadUInt32();
                 continue;
             }
-            if (num == 8) {
+            if (field == 8) {
                 if (obj == null) {
-                    object newObj8 = new game.net.data.StoC.db_cross_boss_rush_character();
-                    ProtoBuf.ProtoReader.NoteObject(newObj8, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_character)newObj8;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_character();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                uint num8 = source.ReadUInt32();
-                obj.battle_time = num8;
+                obj.battle_time = source.ReadUInt32();
                 continue;
             }
-            if (num == 9) {
+            if (field == 9) {
                 if (obj == null) {
-                    object newObj9 = new game.net.data.StoC.db_cross_boss_rush_character();
-                    ProtoBuf.ProtoReader.NoteObject(newObj9, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_character)newObj9;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_character();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                uint num9 = source.ReadUInt32();
-                obj.boss_rush_level = num9;
+                obj.boss_rush_level = source.ReadUInt32();
                 continue;
             }
             if (obj == null) {
-                object newObj10 = new game.net.data.StoC.db_cross_boss_rush_character();
-                ProtoBuf.ProtoReader.NoteObject(newObj10, source);
-                obj = (game.net.data.StoC.db_cross_boss_rush_character)newObj10;
+                obj = new game.net.data.StoC.db_cross_boss_rush_character();
+                ProtoBuf.ProtoReader.NoteObject(obj, source);
             }
             source.AppendExtensionData(obj);
         }
         if (obj == null) {
-            object newObj11 = new game.net.data.StoC.db_cross_boss_rush_character();
-            ProtoBuf.ProtoReader.NoteObject(newObj11, source);
-            obj = (game.net.data.StoC.db_cross_boss_rush_character)newObj11;
+            obj = new game.net.data.StoC.db_cross_boss_rush_character();
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -354,88 +324,70 @@ public sealed partial class PBSerializer1: ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static game.net.data.StoC.db_cross_boss_rush_level Read(game.net.data.StoC.db_cross_boss_rush_level obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            uint num2;
-            if (num == 1) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            if (field == 1) {
                 if (obj == null) {
-                    object newObj = new game.net.data.StoC.db_cross_boss_rush_level();
-                    ProtoBuf.ProtoReader.NoteObject(newObj, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_level)newObj;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_level();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                num2 = source.ReadUInt32();
-                obj.idboss_rush = num2;
-            } else if (num == 2) {
+                obj.idboss_rush = source.ReadUInt32();
+            } else if (field == 2) {
                 if (obj == null) {
-                    object newObj2 = new game.net.data.StoC.db_cross_boss_rush_level();
-                    ProtoBuf.ProtoReader.NoteObject(newObj2, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_level)newObj2;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_level();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                num2 = source.ReadUInt32();
-                obj.match = num2;
-            } else if (num == 3) {
+                obj.match = source.ReadUInt32();
+            } else if (field == 3) {
                 if (obj == null) {
-                    object newObj3 = new game.net.data.StoC.db_cross_boss_rush_level();
-                    ProtoBuf.ProtoReader.NoteObject(newObj3, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_level)newObj3;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_level();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                num2 = source.ReadUInt32();
-                obj.level = num2;
-            } else if (num == 4) {
+                obj.level = source.ReadUInt32();
+            } else if (field == 4) {
                 if (obj == null) {
-                    object newObj4 = new game.net.data.StoC.db_cross_boss_rush_level();
-                    ProtoBuf.ProtoReader.NoteObject(newObj4, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_level)newObj4;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_level();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                ulong num3 = source.ReadUInt64();
-                obj.player_id = num3;
-            } else if (num == 5) {
+                obj.player_id = source.ReadUInt64();
+            } else if (field == 5) {
                 if (obj == null) {
-                    object newObj5 = new game.net.data.StoC.db_cross_boss_rush_level();
-                    ProtoBuf.ProtoReader.NoteObject(newObj5, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_level)newObj5;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_level();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
                 string text = source.ReadString();
                 if (text != null) {
                     obj.player_name = text;
                 }
-            } else if (num == 6) {
+            } else if (field == 6) {
                 if (obj == null) {
-                    object newObj6 = new game.net.data.StoC.db_cross_boss_rush_level();
-                    ProtoBuf.ProtoReader.NoteObject(newObj6, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_level)newObj6;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_level();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                num2 = source.ReadUInt32();
-                obj.player_level = num2;
-            } else if (num == 7) {
+                obj.player_level = source.ReadUInt32();
+            } else if (field == 7) {
                 if (obj == null) {
-                    object newObj7 = new game.net.data.StoC.db_cross_boss_rush_level();
-                    ProtoBuf.ProtoReader.NoteObject(newObj7, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_level)newObj7;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_level();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                num2 = source.ReadUInt32();
-                obj.player_power = num2;
-            } else if (num == 8) {
+                obj.player_power = source.ReadUInt32();
+            } else if (field == 8) {
                 if (obj == null) {
-                    object newObj8 = new game.net.data.StoC.db_cross_boss_rush_level();
-                    ProtoBuf.ProtoReader.NoteObject(newObj8, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_level)newObj8;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_level();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                num2 = source.ReadUInt32();
-                obj.battle_time = num2;
+                obj.battle_time = source.ReadUInt32();
             } else {
                 if (obj == null) {
-                    object newObj9 = new game.net.data.StoC.db_cross_boss_rush_level();
-                    ProtoBuf.ProtoReader.NoteObject(newObj9, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_level)newObj9;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_level();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
                 source.AppendExtensionData(obj);
             }
         }
         if (obj == null) {
-            object newObj10 = new game.net.data.StoC.db_cross_boss_rush_level();
-            ProtoBuf.ProtoReader.NoteObject(newObj10, source);
-            obj = (game.net.data.StoC.db_cross_boss_rush_level)newObj10;
+            obj = new game.net.data.StoC.db_cross_boss_rush_level();
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -483,62 +435,49 @@ public sealed partial class PBSerializer1: ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static game.net.data.StoC.db_cross_boss_rush_server Read(game.net.data.StoC.db_cross_boss_rush_server obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            uint num2;
-            if (num == 1) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            if (field == 1) {
                 if (obj == null) {
-                    object newObj = new game.net.data.StoC.db_cross_boss_rush_server();
-                    ProtoBuf.ProtoReader.NoteObject(newObj, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_server)newObj;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_server();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                num2 = source.ReadUInt32();
-                obj.idboss_rush = num2;
-            } else if (num == 2) {
+                obj.idboss_rush = source.ReadUInt32();
+            } else if (field == 2) {
                 if (obj == null) {
-                    object newObj2 = new game.net.data.StoC.db_cross_boss_rush_server();
-                    ProtoBuf.ProtoReader.NoteObject(newObj2, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_server)newObj2;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_server();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                num2 = source.ReadUInt32();
-                obj.match = num2;
-            } else if (num == 3) {
+                obj.match = source.ReadUInt32();
+            } else if (field == 3) {
                 if (obj == null) {
-                    object newObj3 = new game.net.data.StoC.db_cross_boss_rush_server();
-                    ProtoBuf.ProtoReader.NoteObject(newObj3, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_server)newObj3;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_server();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                num2 = source.ReadUInt32();
-                obj.idserver = num2;
-            } else if (num == 4) {
+                obj.idserver = source.ReadUInt32();
+            } else if (field == 4) {
                 if (obj == null) {
-                    object newObj4 = new game.net.data.StoC.db_cross_boss_rush_server();
-                    ProtoBuf.ProtoReader.NoteObject(newObj4, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_server)newObj4;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_server();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                num2 = source.ReadUInt32();
-                obj.player_count = num2;
-            } else if (num == 5) {
+                obj.player_count = source.ReadUInt32();
+            } else if (field == 5) {
                 if (obj == null) {
-                    object newObj5 = new game.net.data.StoC.db_cross_boss_rush_server();
-                    ProtoBuf.ProtoReader.NoteObject(newObj5, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_server)newObj5;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_server();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                num2 = source.ReadUInt32();
-                obj.status = num2;
+                obj.status = source.ReadUInt32();
             } else {
                 if (obj == null) {
-                    object newObj6 = new game.net.data.StoC.db_cross_boss_rush_server();
-                    ProtoBuf.ProtoReader.NoteObject(newObj6, source);
-                    obj = (game.net.data.StoC.db_cross_boss_rush_server)newObj6;
+                    obj = new game.net.data.StoC.db_cross_boss_rush_server();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
                 source.AppendExtensionData(obj);
             }
         }
         if (obj == null) {
-            object newObj7 = new game.net.data.StoC.db_cross_boss_rush_server();
-            ProtoBuf.ProtoReader.NoteObject(newObj7, source);
-            obj = (game.net.data.StoC.db_cross_boss_rush_server)newObj7;
+            obj = new game.net.data.StoC.db_cross_boss_rush_server();
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -584,54 +523,44 @@ public sealed partial class PBSerializer1: ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static game.net.data.StoC.db_event_shop Read(game.net.data.StoC.db_event_shop obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            uint num2;
-            if (num == 1) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            if (field == 1) {
                 if (obj == null) {
-                    object newObj = new game.net.data.StoC.db_event_shop();
-                    ProtoBuf.ProtoReader.NoteObject(newObj, source);
-                    obj = (game.net.data.StoC.db_event_shop)newObj;
+                    obj = new game.net.data.StoC.db_event_shop();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                num2 = source.ReadUInt32();
-                obj.id = num2;
-            } else if (num == 2) {
+                obj.id = source.ReadUInt32();
+            } else if (field == 2) {
                 if (obj == null) {
-                    object newObj2 = new game.net.data.StoC.db_event_shop();
-                    ProtoBuf.ProtoReader.NoteObject(newObj2, source);
-                    obj = (game.net.data.StoC.db_event_shop)newObj2;
+                    obj = new game.net.data.StoC.db_event_shop();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                num2 = source.ReadUInt32();
-                obj.start_time = num2;
-            } else if (num == 3) {
+                obj.start_time = source.ReadUInt32();
+            } else if (field == 3) {
                 if (obj == null) {
-                    object newObj3 = new game.net.data.StoC.db_event_shop();
-                    ProtoBuf.ProtoReader.NoteObject(newObj3, source);
-                    obj = (game.net.data.StoC.db_event_shop)newObj3;
+                    obj = new game.net.data.StoC.db_event_shop();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                num2 = source.ReadUInt32();
-                obj.end_time = num2;
-            } else if (num == 4) {
+                obj.end_time = source.ReadUInt32();
+            } else if (field == 4) {
                 if (obj == null) {
-                    object newObj4 = new game.net.data.StoC.db_event_shop();
-                    ProtoBuf.ProtoReader.NoteObject(newObj4, source);
-                    obj = (game.net.data.StoC.db_event_shop)newObj4;
+                    obj = new game.net.data.StoC.db_event_shop();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
                 bool flag = source.ReadBoolean();
                 obj.isopen = flag;
             } else {
                 if (obj == null) {
-                    object newObj5 = new game.net.data.StoC.db_event_shop();
-                    ProtoBuf.ProtoReader.NoteObject(newObj5, source);
-                    obj = (game.net.data.StoC.db_event_shop)newObj5;
+                    obj = new game.net.data.StoC.db_event_shop();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
                 source.AppendExtensionData(obj);
             }
         }
         if (obj == null) {
-            object newObj6 = new game.net.data.StoC.db_event_shop();
-            ProtoBuf.ProtoReader.NoteObject(newObj6, source);
-            obj = (game.net.data.StoC.db_event_shop)newObj6;
+            obj = new game.net.data.StoC.db_event_shop();
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -683,24 +612,19 @@ public sealed partial class PBSerializer1: ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static game.net.data.StoC.db_gateinfo Read(game.net.data.StoC.db_gateinfo obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            uint num2;
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
             string text;
-            int num3;
-            if (num == 1) {
+            if (field == 1) {
                 if (obj == null) {
-                    object newObj = new game.net.data.StoC.db_gateinfo();
-                    ProtoBuf.ProtoReader.NoteObject(newObj, source);
-                    obj = (game.net.data.StoC.db_gateinfo)newObj;
+                    obj = new game.net.data.StoC.db_gateinfo();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                num2 = source.ReadUInt32();
-                obj.id = num2;
-            } else if (num == 2) {
+                obj.id = source.ReadUInt32();
+            } else if (field == 2) {
                 if (obj == null) {
-                    object newObj2 = new game.net.data.StoC.db_gateinfo();
-                    ProtoBuf.ProtoReader.NoteObject(newObj2, source);
-                    obj = (game.net.data.StoC.db_gateinfo)newObj2;
+                    obj = new game.net.data.StoC.db_gateinfo();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
                 text = source.ReadString();
                 // A null from the reader keeps the previous address. An empty string replaces it
@@ -708,11 +632,10 @@ public sealed partial class PBSerializer1: ProtoBuf.Meta.TypeModel {
                 if (text != null) {
                     obj.ip = text;
                 }
-            } else if (num == 3) {
+            } else if (field == 3) {
                 if (obj == null) {
-                    object newObj3 = new game.net.data.StoC.db_gateinfo();
-                    ProtoBuf.ProtoReader.NoteObject(newObj3, source);
-                    obj = (game.net.data.StoC.db_gateinfo)newObj3;
+                    obj = new game.net.data.StoC.db_gateinfo();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
                 // Field 3 is zigzag-encoded on the wire, so the reader is told to expect
                 // SignedVariant before reading. Zigzag maps signed values to small unsigned ones:
@@ -722,42 +645,36 @@ public sealed partial class PBSerializer1: ProtoBuf.Meta.TypeModel {
                 // emits, but it means a plain-varint sender is misread. For example, a raw 8080
                 // would come back as 4040.
                 source.Hint(ProtoBuf.WireType.SignedVariant);
-                num3 = source.ReadInt32();
-                obj.port = num3;
-            } else if (num == 4) {
+                obj.port = source.ReadInt32();
+            } else if (field == 4) {
                 if (obj == null) {
-                    object newObj4 = new game.net.data.StoC.db_gateinfo();
-                    ProtoBuf.ProtoReader.NoteObject(newObj4, source);
-                    obj = (game.net.data.StoC.db_gateinfo)newObj4;
+                    obj = new game.net.data.StoC.db_gateinfo();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
                 text = source.ReadString();
                 if (text != null) {
                     obj.ip_inner = text;
                 }
-            } else if (num == 5) {
+            } else if (field == 5) {
                 if (obj == null) {
-                    object newObj5 = new game.net.data.StoC.db_gateinfo();
-                    ProtoBuf.ProtoReader.NoteObject(newObj5, source);
-                    obj = (game.net.data.StoC.db_gateinfo)newObj5;
+                    obj = new game.net.data.StoC.db_gateinfo();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
                 // Same zigzag rule as port on field 3. This hint must stay paired with the
                 // SignedVariant header in Write, or inner ports round-trip to different numbers.
                 source.Hint(ProtoBuf.WireType.SignedVariant);
-                num3 = source.ReadInt32();
-                obj.port_inner = num3;
+                obj.port_inner = source.ReadInt32();
             } else {
                 if (obj == null) {
-                    object newObj6 = new game.net.data.StoC.db_gateinfo();
-                    ProtoBuf.ProtoReader.NoteObject(newObj6, source);
-                    obj = (game.net.data.StoC.db_gateinfo)newObj6;
+                    obj = new game.net.data.StoC.db_gateinfo();
+                    ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
                 source.AppendExtensionData(obj);
             }
         }
         if (obj == null) {
-            object newObj7 = new game.net.data.StoC.db_gateinfo();
-            ProtoBuf.ProtoReader.NoteObject(newObj7, source);
-            obj = (game.net.data.StoC.db_gateinfo)newObj7;
+            obj = new game.net.data.StoC.db_gateinfo();
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
