@@ -14,29 +14,29 @@ private static void Write(db_character_strategy_book obj, ProtoWriter dest)
 if(obj.GetType() != typeof(db_character_strategy_book))
 ThrowUnexpectedSubtype(typeof(db_character_strategy_book), obj.GetType());
 {
-uint __typed_val = obj.idbook;
+uint val = obj.idbook;
 // Zero is the proto3 default and is left off the wire. A reader that sees no field 1 keeps idbook
 // at 0, so the two cases are the same.
-if (__typed_val != default(uint))
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 {
-uint __typed_val = obj.idtier;
-if (__typed_val != default(uint))
+uint val = obj.idtier;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 {
-uint __typed_val = obj.rank;
-if (__typed_val != default(uint))
+uint val = obj.rank;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 // Unknown fields kept from an earlier read are appended after the known ones, so data from a newer
@@ -53,40 +53,37 @@ switch(num){
 case 1: {
 // The object is created lazily, on the first field, when the caller passed none. NoteObject
 // registers it with the reader before any of its fields are filled in.
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_book();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.idbook = __val;
+obj.idbook = source.ReadUInt32();
 }continue;
 }
 case 2: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_book();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.idtier = __val;
+obj.idtier = source.ReadUInt32();
 }continue;
 }
 case 3: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_book();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.rank = __val;
+obj.rank = source.ReadUInt32();
 }continue;
 }
 default: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_book();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
@@ -99,7 +96,7 @@ continue;
 }
 // An empty message has no fields and never enters the loop, so a fresh instance is made here. The
 // result is never null, even for zero bytes of input.
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_book();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
@@ -116,54 +113,54 @@ private static void Write(db_character_strategy_city obj, ProtoWriter dest)
 if(obj.GetType() != typeof(db_character_strategy_city))
 ThrowUnexpectedSubtype(typeof(db_character_strategy_city), obj.GetType());
 {
-uint __typed_val = obj.idcity;
-if (__typed_val != default(uint))
+uint val = obj.idcity;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 {
-uint __typed_val = obj.field_effect;
-if (__typed_val != default(uint))
+uint val = obj.field_effect;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 {
-uint __typed_val = obj.field_type;
-if (__typed_val != default(uint))
+uint val = obj.field_type;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 {
-string __typed_val = obj.tex_icon;
+string val = obj.tex_icon;
 // Both null and "" are omitted, so an empty icon reads back as whatever tex_icon holds by default,
 // not necessarily "".
-if (__typed_val != null && __typed_val != "")
+if (val != null && val != "")
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-ProtoBuf.ProtoWriter.WriteString(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteString(val, dest);
 }
 }
 {
-uint __typed_val = obj.status;
-if (__typed_val != default(uint))
+uint val = obj.status;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 {
-byte[] __typed_val = obj.data;
+byte[] val = obj.data;
 // Only a null array is skipped. A non-null empty array is still written as field 6 with length 0.
-if (__typed_val != default(byte[]))
+if (val != default(byte[]))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-ProtoBuf.ProtoWriter.WriteBytes(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteBytes(val, dest);
 }
 }
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -174,64 +171,60 @@ int num;
 while((num = source.ReadFieldHeader()) > 0)
 switch(num){
 case 1: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_city();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.idcity = __val;
+obj.idcity = source.ReadUInt32();
 }continue;
 }
 case 2: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_city();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.field_effect = __val;
+obj.field_effect = source.ReadUInt32();
 }continue;
 }
 case 3: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_city();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.field_type = __val;
+obj.field_type = source.ReadUInt32();
 }continue;
 }
 case 4: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_city();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-string __val = source.ReadString();
+string val = source.ReadString();
 // A null result never overwrites tex_icon, so the existing value is kept.
-if (__val != null) obj.tex_icon = __val;
+if (val != null) obj.tex_icon = val;
 }
 continue;
 }
 case 5: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_city();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.status = __val;
+obj.status = source.ReadUInt32();
 }continue;
 }
 case 6: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_city();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
@@ -240,13 +233,13 @@ obj = objLocal;
 // AppendBytes is given the current array so that repeated occurrences of field 6 are joined rather
 // than replaced, the way the wire format merges length-delimited bytes. For example, a 3-byte
 // chunk followed by a 2-byte chunk leaves a 5-byte data array.
-byte[] __val = ProtoBuf.ProtoReader.AppendBytes(obj.data, source);
-if (__val != null) obj.data = __val;
+byte[] val = ProtoBuf.ProtoReader.AppendBytes(obj.data, source);
+if (val != null) obj.data = val;
 }
 continue;
 }
 default: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_city();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
@@ -255,7 +248,7 @@ source.AppendExtensionData(obj);
 continue;
 }
 }
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_city();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
@@ -272,44 +265,44 @@ private static void Write(db_character_strategy_setting obj, ProtoWriter dest)
 if(obj.GetType() != typeof(db_character_strategy_setting))
 ThrowUnexpectedSubtype(typeof(db_character_strategy_setting), obj.GetType());
 {
-uint __typed_val = obj.idstrategy;
-if (__typed_val != default(uint))
+uint val = obj.idstrategy;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 {
-uint __typed_val = obj.loc_id;
-if (__typed_val != default(uint))
+uint val = obj.loc_id;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 {
-uint __typed_val = obj.prev_loc_id;
-if (__typed_val != default(uint))
+uint val = obj.prev_loc_id;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 {
-uint __typed_val = obj.team_idx;
-if (__typed_val != default(uint))
+uint val = obj.team_idx;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 {
-bool __typed_val = obj.team_is_ready;
+bool val = obj.team_is_ready;
 // False is the default and is omitted. Only true puts field 5 on the wire, as a single varint 1.
-if (__typed_val != default(bool))
+if (val != default(bool))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteBoolean(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
 }
 }
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -320,62 +313,57 @@ int num;
 while((num = source.ReadFieldHeader()) > 0)
 switch(num){
 case 1: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_setting();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.idstrategy = __val;
+obj.idstrategy = source.ReadUInt32();
 }continue;
 }
 case 2: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_setting();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.loc_id = __val;
+obj.loc_id = source.ReadUInt32();
 }continue;
 }
 case 3: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_setting();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.prev_loc_id = __val;
+obj.prev_loc_id = source.ReadUInt32();
 }continue;
 }
 case 4: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_setting();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.team_idx = __val;
+obj.team_idx = source.ReadUInt32();
 }continue;
 }
 case 5: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_setting();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-bool __val = source.ReadBoolean();
-obj.team_is_ready = __val;
+obj.team_is_ready = source.ReadBoolean();
 }continue;
 }
 default: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_setting();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
@@ -384,7 +372,7 @@ source.AppendExtensionData(obj);
 continue;
 }
 }
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_setting();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
@@ -401,37 +389,37 @@ private static void Write(db_character_strategy_special obj, ProtoWriter dest)
 if(obj.GetType() != typeof(db_character_strategy_special))
 ThrowUnexpectedSubtype(typeof(db_character_strategy_special), obj.GetType());
 {
-uint __typed_val = obj.idstrategy;
-if (__typed_val != default(uint))
+uint val = obj.idstrategy;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 {
-uint __typed_val = obj.special_id;
-if (__typed_val != default(uint))
+uint val = obj.special_id;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 {
-int __typed_val = obj.type;
-if (__typed_val != default(int))
+int val = obj.type;
+if (val != default(int))
 {
 // Zigzag keeps small negative values short. -1 takes one byte instead of the ten a plain varint
 // needs for a negative int.
 ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, dest);
-ProtoBuf.ProtoWriter.WriteInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 }
 }
 {
-uint __typed_val = obj.count;
-if (__typed_val != default(uint))
+uint val = obj.count;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -442,29 +430,27 @@ int num;
 while((num = source.ReadFieldHeader()) > 0)
 switch(num){
 case 1: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_special();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.idstrategy = __val;
+obj.idstrategy = source.ReadUInt32();
 }continue;
 }
 case 2: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_special();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.special_id = __val;
+obj.special_id = source.ReadUInt32();
 }continue;
 }
 case 3: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_special();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
@@ -474,23 +460,21 @@ obj = objLocal;
 // hint must change together.
 source.Hint(ProtoBuf.WireType.SignedVariant);
 {
-int __val = source.ReadInt32();
-obj.type = __val;
+obj.type = source.ReadInt32();
 }continue;
 }
 case 4: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_special();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.count = __val;
+obj.count = source.ReadUInt32();
 }continue;
 }
 default: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_special();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
@@ -499,7 +483,7 @@ source.AppendExtensionData(obj);
 continue;
 }
 }
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_special();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
@@ -507,12 +491,12 @@ obj = objLocal;
 return obj;
 }
 
-private static void Write(db_character_strategy_special.TYPE a, ProtoWriter dest)
+private static void Write(db_character_strategy_special.TYPE obj, ProtoWriter dest)
 {
 // The enum writer puts its own field 1 header before the value. It is always emitted, including
 // for the zero member.
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-switch(a)
+switch(obj)
 {
 case db_character_strategy_special.TYPE.VICTORY_BUFF:
 ProtoBuf.ProtoWriter.WriteInt32((int)db_character_strategy_special.TYPE.VICTORY_BUFF, dest);
@@ -526,35 +510,35 @@ break;
 default:
 // Any value outside the three named members is rejected rather than written as a raw number. A new
 // enum member therefore needs its own case here and in the reader below.
-ProtoBuf.ProtoWriter.ThrowEnumException(dest, a);
+ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
 break;
 }
 }
-private static db_character_strategy_special.TYPE Read(db_character_strategy_special.TYPE a, ProtoReader source)
+private static db_character_strategy_special.TYPE Read(db_character_strategy_special.TYPE obj, ProtoReader source)
 {
-db_character_strategy_special.TYPE _retVal = default(db_character_strategy_special.TYPE);
+db_character_strategy_special.TYPE result = default(db_character_strategy_special.TYPE);
 // Enum values are read as plain int32 with no zigzag hint, matching the WriteInt32 in the writer
 // above.
 int rawVal = source.ReadInt32();
 switch(rawVal)
 {
 case (int)db_character_strategy_special.TYPE.VICTORY_BUFF:
-_retVal = db_character_strategy_special.TYPE.VICTORY_BUFF;
+result = db_character_strategy_special.TYPE.VICTORY_BUFF;
 break;
 case (int)db_character_strategy_special.TYPE.ENEMEY_AFTER_BUFF:
-_retVal = db_character_strategy_special.TYPE.ENEMEY_AFTER_BUFF;
+result = db_character_strategy_special.TYPE.ENEMEY_AFTER_BUFF;
 break;
 case (int)db_character_strategy_special.TYPE.TYPE_NUMBER:
-_retVal = db_character_strategy_special.TYPE.TYPE_NUMBER;
+result = db_character_strategy_special.TYPE.TYPE_NUMBER;
 break;
 default:
 // Unknown numbers from the wire also throw instead of being cast, so an unlisted value never
-// reaches the object. _retVal only stays at its default on this path if the throw is caught
+// reaches the object. result only stays at its default on this path if the throw is caught
 // somewhere else.
 source.ThrowEnumException(typeof(db_character_strategy_special.TYPE), rawVal);
 break;
 }
-return _retVal;
+return result;
 }
 
 /// <summary>
@@ -565,27 +549,27 @@ private static void Write(db_character_strategy_team obj, ProtoWriter dest)
 if(obj.GetType() != typeof(db_character_strategy_team))
 ThrowUnexpectedSubtype(typeof(db_character_strategy_team), obj.GetType());
 {
-uint __typed_val = obj.id;
-if (__typed_val != default(uint))
+uint val = obj.id;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 {
-uint __typed_val = obj.morale;
-if (__typed_val != default(uint))
+uint val = obj.morale;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 {
-uint __typed_val = obj.is_use;
-if (__typed_val != default(uint))
+uint val = obj.is_use;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -596,40 +580,37 @@ int num;
 while((num = source.ReadFieldHeader()) > 0)
 switch(num){
 case 1: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_team();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.id = __val;
+obj.id = source.ReadUInt32();
 }continue;
 }
 case 2: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_team();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.morale = __val;
+obj.morale = source.ReadUInt32();
 }continue;
 }
 case 3: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_team();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.is_use = __val;
+obj.is_use = source.ReadUInt32();
 }continue;
 }
 default: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_team();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
@@ -638,7 +619,7 @@ source.AppendExtensionData(obj);
 continue;
 }
 }
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_strategy_team();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
@@ -655,63 +636,63 @@ private static void Write(db_character_suspect_report obj, ProtoWriter dest)
 if(obj.GetType() != typeof(db_character_suspect_report))
 ThrowUnexpectedSubtype(typeof(db_character_suspect_report), obj.GetType());
 {
-ulong __typed_val = obj.idreport;
+ulong val = obj.idreport;
 // The 64-bit ids use the unsigned varint form, so values above 2^63 stay positive and take at most
 // ten bytes.
-if (__typed_val != default(ulong))
+if (val != default(ulong))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt64(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
 }
 }
 {
-ulong __typed_val = obj.idopponent;
-if (__typed_val != default(ulong))
+ulong val = obj.idopponent;
+if (val != default(ulong))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt64(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
 }
 }
 {
-uint __typed_val = obj.power;
-if (__typed_val != default(uint))
+uint val = obj.power;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 {
-uint __typed_val = obj.opponent_power;
-if (__typed_val != default(uint))
+uint val = obj.opponent_power;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 {
-uint __typed_val = obj.time;
-if (__typed_val != default(uint))
+uint val = obj.time;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 {
-byte[] __typed_val = obj.statis;
+byte[] val = obj.statis;
 // As with data, an empty but non-null statis array is still sent as a zero-length field.
-if (__typed_val != default(byte[]))
+if (val != default(byte[]))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-ProtoBuf.ProtoWriter.WriteBytes(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteBytes(val, dest);
 }
 }
 {
-bool __typed_val = obj.iswin;
+bool val = obj.iswin;
 // iswin is only sent when true. A loss and an absent field decode the same way.
-if (__typed_val != default(bool))
+if (val != default(bool))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteBoolean(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
 }
 }
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -722,62 +703,57 @@ int num;
 while((num = source.ReadFieldHeader()) > 0)
 switch(num){
 case 1: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_suspect_report();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-ulong __val = source.ReadUInt64();
-obj.idreport = __val;
+obj.idreport = source.ReadUInt64();
 }continue;
 }
 case 2: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_suspect_report();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-ulong __val = source.ReadUInt64();
-obj.idopponent = __val;
+obj.idopponent = source.ReadUInt64();
 }continue;
 }
 case 3: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_suspect_report();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.power = __val;
+obj.power = source.ReadUInt32();
 }continue;
 }
 case 4: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_suspect_report();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.opponent_power = __val;
+obj.opponent_power = source.ReadUInt32();
 }continue;
 }
 case 5: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_suspect_report();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.time = __val;
+obj.time = source.ReadUInt32();
 }continue;
 }
 case 6: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_suspect_report();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
@@ -785,24 +761,23 @@ obj = objLocal;
 {
 // As with data, repeated field 6 chunks are joined onto the existing statis array instead of
 // overwriting it.
-byte[] __val = ProtoBuf.ProtoReader.AppendBytes(obj.statis, source);
-if (__val != null) obj.statis = __val;
+byte[] val = ProtoBuf.ProtoReader.AppendBytes(obj.statis, source);
+if (val != null) obj.statis = val;
 }
 continue;
 }
 case 7: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_suspect_report();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-bool __val = source.ReadBoolean();
-obj.iswin = __val;
+obj.iswin = source.ReadBoolean();
 }continue;
 }
 default: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_suspect_report();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
@@ -811,7 +786,7 @@ source.AppendExtensionData(obj);
 continue;
 }
 }
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_suspect_report();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
@@ -828,19 +803,19 @@ private static void Write(db_character_system obj, ProtoWriter dest)
 if(obj.GetType() != typeof(db_character_system))
 ThrowUnexpectedSubtype(typeof(db_character_system), obj.GetType());
 {
-uint __typed_val = obj.id;
-if (__typed_val != default(uint))
+uint val = obj.id;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 {
-uint __typed_val = obj.version;
-if (__typed_val != default(uint))
+uint val = obj.version;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -851,29 +826,27 @@ int num;
 while((num = source.ReadFieldHeader()) > 0)
 switch(num){
 case 1: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_system();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.id = __val;
+obj.id = source.ReadUInt32();
 }continue;
 }
 case 2: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_system();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.version = __val;
+obj.version = source.ReadUInt32();
 }continue;
 }
 default: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_system();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
@@ -882,7 +855,7 @@ source.AppendExtensionData(obj);
 continue;
 }
 }
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_system();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
@@ -898,19 +871,19 @@ private static void Write(db_character_table_version obj, ProtoWriter dest)
 if(obj.GetType() != typeof(db_character_table_version))
 ThrowUnexpectedSubtype(typeof(db_character_table_version), obj.GetType());
 {
-uint __typed_val = obj.id;
-if (__typed_val != default(uint))
+uint val = obj.id;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 {
-uint __typed_val = obj.version;
-if (__typed_val != default(uint))
+uint val = obj.version;
+if (val != default(uint))
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteUInt32(__typed_val, dest);
+ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
 }
 }
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -921,29 +894,27 @@ int num;
 while((num = source.ReadFieldHeader()) > 0)
 switch(num){
 case 1: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_table_version();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.id = __val;
+obj.id = source.ReadUInt32();
 }continue;
 }
 case 2: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_table_version();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
 };
 {
-uint __val = source.ReadUInt32();
-obj.version = __val;
+obj.version = source.ReadUInt32();
 }continue;
 }
 default: {
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_table_version();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
@@ -952,7 +923,7 @@ source.AppendExtensionData(obj);
 continue;
 }
 }
-if((object)obj == null) {
+if(obj == null) {
 var objLocal = new db_character_table_version();
 ProtoBuf.ProtoReader.NoteObject(objLocal, source);
 obj = objLocal;
