@@ -122,9 +122,8 @@ public sealed partial class PBSerializer1 : TypeModel
 				// that gets filled in.
 				if (value == null)
 				{
-					game.net.data.StoC.db_contest db_contest = new game.net.data.StoC.db_contest();
-					ProtoBuf.ProtoReader.NoteObject(db_contest, source);
-					value = db_contest;
+					value = new game.net.data.StoC.db_contest();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				uint num = source.ReadUInt32();
 				value.idcontest = num;
@@ -134,9 +133,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (value == null)
 				{
-					game.net.data.StoC.db_contest db_contest2 = new game.net.data.StoC.db_contest();
-					ProtoBuf.ProtoReader.NoteObject(db_contest2, source);
-					value = db_contest2;
+					value = new game.net.data.StoC.db_contest();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				uint num = source.ReadUInt32();
 				value.match = num;
@@ -146,9 +144,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (value == null)
 				{
-					game.net.data.StoC.db_contest db_contest3 = new game.net.data.StoC.db_contest();
-					ProtoBuf.ProtoReader.NoteObject(db_contest3, source);
-					value = db_contest3;
+					value = new game.net.data.StoC.db_contest();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				uint num = source.ReadUInt32();
 				value.start_time = num;
@@ -158,9 +155,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (value == null)
 				{
-					game.net.data.StoC.db_contest db_contest4 = new game.net.data.StoC.db_contest();
-					ProtoBuf.ProtoReader.NoteObject(db_contest4, source);
-					value = db_contest4;
+					value = new game.net.data.StoC.db_contest();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				uint num = source.ReadUInt32();
 				value.next_daily_time = num;
@@ -170,9 +166,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (value == null)
 				{
-					game.net.data.StoC.db_contest db_contest5 = new game.net.data.StoC.db_contest();
-					ProtoBuf.ProtoReader.NoteObject(db_contest5, source);
-					value = db_contest5;
+					value = new game.net.data.StoC.db_contest();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				uint num = source.ReadUInt32();
 				value.status = num;
@@ -184,9 +179,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (value == null)
 				{
-					game.net.data.StoC.db_contest db_contest6 = new game.net.data.StoC.db_contest();
-					ProtoBuf.ProtoReader.NoteObject(db_contest6, source);
-					value = db_contest6;
+					value = new game.net.data.StoC.db_contest();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				source.AppendExtensionData(value);
 				break;
@@ -197,9 +191,8 @@ public sealed partial class PBSerializer1 : TypeModel
 		// receive null.
 		if (value == null)
 		{
-			game.net.data.StoC.db_contest db_contest7 = new game.net.data.StoC.db_contest();
-			ProtoBuf.ProtoReader.NoteObject(db_contest7, source);
-			value = db_contest7;
+			value = new game.net.data.StoC.db_contest();
+			ProtoBuf.ProtoReader.NoteObject(value, source);
 		}
 		return value;
 	}
@@ -250,9 +243,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (value == null)
 				{
-					game.net.data.StoC.db_contest_channel db_contest_channel = new game.net.data.StoC.db_contest_channel();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_channel, source);
-					value = db_contest_channel;
+					value = new game.net.data.StoC.db_contest_channel();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				uint num = source.ReadUInt32();
 				value.idcontest = num;
@@ -262,9 +254,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (value == null)
 				{
-					game.net.data.StoC.db_contest_channel db_contest_channel2 = new game.net.data.StoC.db_contest_channel();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_channel2, source);
-					value = db_contest_channel2;
+					value = new game.net.data.StoC.db_contest_channel();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				uint num = source.ReadUInt32();
 				value.match = num;
@@ -274,9 +265,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (value == null)
 				{
-					game.net.data.StoC.db_contest_channel db_contest_channel3 = new game.net.data.StoC.db_contest_channel();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_channel3, source);
-					value = db_contest_channel3;
+					value = new game.net.data.StoC.db_contest_channel();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				uint num = source.ReadUInt32();
 				value.id = num;
@@ -286,9 +276,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (value == null)
 				{
-					game.net.data.StoC.db_contest_channel db_contest_channel4 = new game.net.data.StoC.db_contest_channel();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_channel4, source);
-					value = db_contest_channel4;
+					value = new game.net.data.StoC.db_contest_channel();
+					ProtoBuf.ProtoReader.NoteObject(value, source);
 				}
 				source.AppendExtensionData(value);
 				break;
@@ -297,9 +286,8 @@ public sealed partial class PBSerializer1 : TypeModel
 		}
 		if (value == null)
 		{
-			game.net.data.StoC.db_contest_channel db_contest_channel5 = new game.net.data.StoC.db_contest_channel();
-			ProtoBuf.ProtoReader.NoteObject(db_contest_channel5, source);
-			value = db_contest_channel5;
+			value = new game.net.data.StoC.db_contest_channel();
+			ProtoBuf.ProtoReader.NoteObject(value, source);
 		}
 		return value;
 	}
@@ -469,9 +457,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character, source);
-					val = db_contest_character;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				ulong num = source.ReadUInt64();
 				val.iduser = num;
@@ -481,9 +468,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character2 = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character2, source);
-					val = db_contest_character2;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				uint num = source.ReadUInt32();
 				val.idcontest = num;
@@ -493,9 +479,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character3 = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character3, source);
-					val = db_contest_character3;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				uint num = source.ReadUInt32();
 				val.match = num;
@@ -505,9 +490,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character4 = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character4, source);
-					val = db_contest_character4;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				uint num = source.ReadUInt32();
 				val.idserver = num;
@@ -517,9 +501,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character5 = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character5, source);
-					val = db_contest_character5;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				string text = source.ReadString();
 				// The name is assigned only for a non-null result, so an existing name is never
@@ -534,9 +517,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character6 = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character6, source);
-					val = db_contest_character6;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				// The hint makes ReadInt32 decode zigzag to match the SignedVariant writer.
 				// Without it, a stored -1 would come back as 1.
@@ -549,9 +531,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character7 = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character7, source);
-					val = db_contest_character7;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				uint num = source.ReadUInt32();
 				val.power = num;
@@ -561,9 +542,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character8 = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character8, source);
-					val = db_contest_character8;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				source.Hint(ProtoBuf.WireType.SignedVariant);
 				int num2 = source.ReadInt32();
@@ -574,9 +554,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character9 = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character9, source);
-					val = db_contest_character9;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				source.Hint(ProtoBuf.WireType.SignedVariant);
 				int num2 = source.ReadInt32();
@@ -587,9 +566,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character10 = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character10, source);
-					val = db_contest_character10;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				uint num = source.ReadUInt32();
 				val.defence_count = num;
@@ -599,9 +577,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character11 = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character11, source);
-					val = db_contest_character11;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				bool flag = source.ReadBoolean();
 				val.issign = flag;
@@ -611,9 +588,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character12 = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character12, source);
-					val = db_contest_character12;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				// AppendBytes concatenates onto the current legion array. Repeated occurrences of
 				// field 12, or reading into an instance that already has legion, therefore extend
@@ -629,9 +605,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character13 = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character13, source);
-					val = db_contest_character13;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				uint num = source.ReadUInt32();
 				val.last_legion_time = num;
@@ -641,9 +616,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character14 = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character14, source);
-					val = db_contest_character14;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				uint num = source.ReadUInt32();
 				val.battle_id = num;
@@ -653,9 +627,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character15 = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character15, source);
-					val = db_contest_character15;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				source.Hint(ProtoBuf.WireType.SignedVariant);
 				int num2 = source.ReadInt32();
@@ -666,9 +639,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character16 = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character16, source);
-					val = db_contest_character16;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				uint num = source.ReadUInt32();
 				val.battle_time = num;
@@ -678,9 +650,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character17 = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character17, source);
-					val = db_contest_character17;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				bool flag = source.ReadBoolean();
 				val.isdummy = flag;
@@ -690,9 +661,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character18 = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character18, source);
-					val = db_contest_character18;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				uint num = source.ReadUInt32();
 				val.idcard_template = num;
@@ -702,9 +672,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character19 = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character19, source);
-					val = db_contest_character19;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				uint num = source.ReadUInt32();
 				val.card_fashion_active = num;
@@ -714,9 +683,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character20 = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character20, source);
-					val = db_contest_character20;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				uint num = source.ReadUInt32();
 				val.card_count = num;
@@ -726,9 +694,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character21 = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character21, source);
-					val = db_contest_character21;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				uint num = source.ReadUInt32();
 				val.battle_power = num;
@@ -738,9 +705,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_character db_contest_character22 = new game.net.data.StoC.db_contest_character();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_character22, source);
-					val = db_contest_character22;
+					val = new game.net.data.StoC.db_contest_character();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				source.AppendExtensionData(val);
 				break;
@@ -749,9 +715,8 @@ public sealed partial class PBSerializer1 : TypeModel
 		}
 		if (val == null)
 		{
-			game.net.data.StoC.db_contest_character db_contest_character23 = new game.net.data.StoC.db_contest_character();
-			ProtoBuf.ProtoReader.NoteObject(db_contest_character23, source);
-			val = db_contest_character23;
+			val = new game.net.data.StoC.db_contest_character();
+			ProtoBuf.ProtoReader.NoteObject(val, source);
 		}
 		return val;
 	}
@@ -849,9 +814,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_coin_item db_contest_coin_item = new game.net.data.StoC.db_contest_coin_item();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_coin_item, source);
-					val = db_contest_coin_item;
+					val = new game.net.data.StoC.db_contest_coin_item();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				uint num = source.ReadUInt32();
 				val.idcontest = num;
@@ -861,9 +825,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_coin_item db_contest_coin_item2 = new game.net.data.StoC.db_contest_coin_item();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_coin_item2, source);
-					val = db_contest_coin_item2;
+					val = new game.net.data.StoC.db_contest_coin_item();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				uint num = source.ReadUInt32();
 				val.match = num;
@@ -873,9 +836,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_coin_item db_contest_coin_item3 = new game.net.data.StoC.db_contest_coin_item();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_coin_item3, source);
-					val = db_contest_coin_item3;
+					val = new game.net.data.StoC.db_contest_coin_item();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				uint num = source.ReadUInt32();
 				val.id = num;
@@ -885,9 +847,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_coin_item db_contest_coin_item4 = new game.net.data.StoC.db_contest_coin_item();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_coin_item4, source);
-					val = db_contest_coin_item4;
+					val = new game.net.data.StoC.db_contest_coin_item();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				uint num = source.ReadUInt32();
 				val.time = num;
@@ -897,9 +858,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_coin_item db_contest_coin_item5 = new game.net.data.StoC.db_contest_coin_item();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_coin_item5, source);
-					val = db_contest_coin_item5;
+					val = new game.net.data.StoC.db_contest_coin_item();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				ulong num2 = source.ReadUInt64();
 				val.iduser = num2;
@@ -909,9 +869,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_coin_item db_contest_coin_item6 = new game.net.data.StoC.db_contest_coin_item();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_coin_item6, source);
-					val = db_contest_coin_item6;
+					val = new game.net.data.StoC.db_contest_coin_item();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -924,9 +883,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_coin_item db_contest_coin_item7 = new game.net.data.StoC.db_contest_coin_item();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_coin_item7, source);
-					val = db_contest_coin_item7;
+					val = new game.net.data.StoC.db_contest_coin_item();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				uint num = source.ReadUInt32();
 				val.level = num;
@@ -936,9 +894,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_coin_item db_contest_coin_item8 = new game.net.data.StoC.db_contest_coin_item();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_coin_item8, source);
-					val = db_contest_coin_item8;
+					val = new game.net.data.StoC.db_contest_coin_item();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				uint num = source.ReadUInt32();
 				val.power = num;
@@ -948,9 +905,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_coin_item db_contest_coin_item9 = new game.net.data.StoC.db_contest_coin_item();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_coin_item9, source);
-					val = db_contest_coin_item9;
+					val = new game.net.data.StoC.db_contest_coin_item();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				// The hint must match the SignedVariant used by Write for coin, or negative
 				// balances come back as wrong positive numbers.
@@ -963,9 +919,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_coin_item db_contest_coin_item10 = new game.net.data.StoC.db_contest_coin_item();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_coin_item10, source);
-					val = db_contest_coin_item10;
+					val = new game.net.data.StoC.db_contest_coin_item();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				uint num = source.ReadUInt32();
 				val.index = num;
@@ -975,9 +930,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_coin_item db_contest_coin_item11 = new game.net.data.StoC.db_contest_coin_item();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_coin_item11, source);
-					val = db_contest_coin_item11;
+					val = new game.net.data.StoC.db_contest_coin_item();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				source.AppendExtensionData(val);
 				break;
@@ -986,9 +940,8 @@ public sealed partial class PBSerializer1 : TypeModel
 		}
 		if (val == null)
 		{
-			game.net.data.StoC.db_contest_coin_item db_contest_coin_item12 = new game.net.data.StoC.db_contest_coin_item();
-			ProtoBuf.ProtoReader.NoteObject(db_contest_coin_item12, source);
-			val = db_contest_coin_item12;
+			val = new game.net.data.StoC.db_contest_coin_item();
+			ProtoBuf.ProtoReader.NoteObject(val, source);
 		}
 		return val;
 	}
@@ -1047,9 +1000,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_deal db_contest_deal = new game.net.data.StoC.db_contest_deal();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_deal, source);
-					val = db_contest_deal;
+					val = new game.net.data.StoC.db_contest_deal();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				uint num = source.ReadUInt32();
 				val.id = num;
@@ -1059,9 +1011,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_deal db_contest_deal2 = new game.net.data.StoC.db_contest_deal();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_deal2, source);
-					val = db_contest_deal2;
+					val = new game.net.data.StoC.db_contest_deal();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				uint num = source.ReadUInt32();
 				val.type = num;
@@ -1071,9 +1022,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_deal db_contest_deal3 = new game.net.data.StoC.db_contest_deal();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_deal3, source);
-					val = db_contest_deal3;
+					val = new game.net.data.StoC.db_contest_deal();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -1086,9 +1036,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_deal db_contest_deal4 = new game.net.data.StoC.db_contest_deal();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_deal4, source);
-					val = db_contest_deal4;
+					val = new game.net.data.StoC.db_contest_deal();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				bool flag = source.ReadBoolean();
 				val.finished = flag;
@@ -1098,9 +1047,8 @@ public sealed partial class PBSerializer1 : TypeModel
 			{
 				if (val == null)
 				{
-					game.net.data.StoC.db_contest_deal db_contest_deal5 = new game.net.data.StoC.db_contest_deal();
-					ProtoBuf.ProtoReader.NoteObject(db_contest_deal5, source);
-					val = db_contest_deal5;
+					val = new game.net.data.StoC.db_contest_deal();
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
 				source.AppendExtensionData(val);
 				break;
@@ -1109,9 +1057,8 @@ public sealed partial class PBSerializer1 : TypeModel
 		}
 		if (val == null)
 		{
-			game.net.data.StoC.db_contest_deal db_contest_deal6 = new game.net.data.StoC.db_contest_deal();
-			ProtoBuf.ProtoReader.NoteObject(db_contest_deal6, source);
-			val = db_contest_deal6;
+			val = new game.net.data.StoC.db_contest_deal();
+			ProtoBuf.ProtoReader.NoteObject(val, source);
 		}
 		return val;
 	}
